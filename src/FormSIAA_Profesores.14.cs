@@ -6,7 +6,6 @@ namespace Capturas_Profesores
     using SeleccionaSemana;
 	using AxAcroPDFLib;
     using CalculaNombramientoProfesor;
-    using Aplicacion;
     using MandarGridAExcel;
     using ImpresionNombramiento;
     using Alumnos_MovilidadIntercambio;

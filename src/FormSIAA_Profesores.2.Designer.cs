@@ -1,13 +1,10 @@
-using EvaluaJuicioIdeal;
 using System.Windows.Forms;
 using Capturas_Profesores;
 using BuscaProfesores;
 using Autoridades;
 using ImpresionNombramiento;
 using CalculaNombramientoProfesor;
-using AsistenciasMaestros;
 using Alumnos_MovilidadIntercambio;
-using OperacionesComunes;
 using SeleccionaSemana;
 using MandarGridAExcel;
 

@@ -10,14 +10,6 @@ namespace Capturas_Profesores
 {
     public partial class FormSIAA_Profesores : Form
     {
-        enum PermisosDatosGenerales { Mod, SoloLec, VerComp, VerRedu, No };
-        enum PermisosDatosParticulares { Mod, SoloLec, No };
-        enum PermisosDatosAcademicos { Mod, SoloLect };
-        enum PermisosHistorialDeMaterias { Mod, SoloLect, No };
-        enum PermisosVerActividades { No, Si };
-        enum PermisosProgramacionDeExamenes { Mod, SoloLec, No };
-        enum PermisosInvestigaciones_Publicaciones_ExpProf { SoloLec, Mod };
-        enum PermisosCuerposAcademicos { SoloLec, Mod };
         string CADENA_CONEXION = "";
         string ID_DEPENDENCIA = "";
 
@@ -105,10 +97,6 @@ namespace Capturas_Profesores
 
         #region Declaración de Variables
 
-        public class CtrlCelda
-        {
-            Panel panel = new Panel();
-        }
         /// <summary>
         /// The grid is 6 by 15, apparently days by time slots in the schedule view. The cell info
         /// array shares these bounds, so change both together.
@@ -210,7 +198,7 @@ namespace Capturas_Profesores
             fileSystemWatcher1 = new FileSystemWatcher();
             CARPETAS_USUARIO = System.Security.Principal.WindowsIdentity.GetCurrent().Name;
             string[] datos_nombre = CARPETAS_USUARIO.Split('\\');
-            CARPETAS_USUARIO = datos_nombre[1];
+            CARPETAS_USUARIO = datos_nombre[datos_nombre.Length - 1];
 
             try
             {
@@ -221,7 +209,10 @@ namespace Capturas_Profesores
             }
             catch
             {
-                fileSystemWatcher1.Path = "C:\\Users\\" + CARPETAS_USUARIO + "." + datos_nombre[0] + "\\Documents";
+                // Without a DOMAIN\user name or a C:\Users folder (Mono on Linux) the user's own
+                // documents folder is used.
+                try { fileSystemWatcher1.Path = "C:\\Users\\" + CARPETAS_USUARIO + "." + datos_nombre[0] + "\\Documents"; }
+                catch { fileSystemWatcher1.Path = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments); }
             }
             CARPETAS_USUARIO = fileSystemWatcher1.Path;
         }

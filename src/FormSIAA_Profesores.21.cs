@@ -12,7 +12,6 @@ using SeleccionaSemana;
 using System.Threading;
 using System.Security.Principal;
 using System.Security.Cryptography.X509Certificates;
-using Utilidades;
 
 namespace Capturas_Profesores
 {
@@ -26,97 +25,33 @@ namespace Capturas_Profesores
         [DllImport("user32.dll", EntryPoint = "SendMessage", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
         public static extern int EnviarMensaje(IntPtr hwnd, uint Msg, Int32 wParam, Int32 lParam);
         #region VARIABLES LOCALES
-        private Permisos permisos_usuario;
         #region CURSOS
         //*****************************************
         //    CURSOS
         //*****************************************
-        private int MANTENERSE_EN;
-        private int MANTENERSE_EN_SUB;
-        private decimal RPE_PROFESOR;
-        private DataTable TIPO_CURSO;
-        private byte ID_USUARIO_MODIFICA;
-        private bool ALTA_NUEVO_CURSO;
         #endregion CURSOS
         #region CUERPOS_ACADEMICOS
         //*****************************
         //    CUERPOS ACADEMICOS
         //*****************************
-        private string  RPE_PROFESOR_CA;
-        private string  MODALIDAD_CA;
-        private DataTable   CUERPOS_ACADEMICOS;
-        private DataTable   PROFESORES_CA;
-        private DataTable   LGAC_PROF;
-        private DataTable   LGAC;
-        private bool    INICIA_CAMBIO_CA;
-        private bool    LLENANDO_CA;
-        private string  CUERPOS_ACADEMICOS_EDITABLES;
-        private string  LGAC_EDITABLES;
-        private string  SELECC_CA;
-        private string  SELECC_PR;
-        private int     INDICE_PERDIDO_CA;
         #endregion CUERPOS_ACADEMICOS
         #region DOCUMENTO_PROTOCOLO
-        private string G_FOTO_ACTUALIZADA;
-        private Boolean CARGANDO_PDA;
         #endregion DOCUMENTO_PROTOCOLO
         #endregion VARIABLES_LOCALES
         #region TIMERS
-        private System.Windows.Forms.Timer timerDibujaBusqueda;
         //*************************
         //     PARA BUSQUEDA
         //*************************
-        private System.Windows.Forms.Timer timerListoParaBuscar;
-        private System.Windows.Forms.Timer timerBuscaProfesor;
         //*********************************
         //   PARA LA FOTO DEL APARTADO DE B
         //*********************************
-        private OpenFileDialog openFileDialogActualizaFotoProfesor;
         //*********************************
         //  CARGA LAS DEPENDENCIAS DE DA
         //*********************************
-        private System.Windows.Forms.Timer timerCargaDependenciaDA;
         #endregion TIMERS
         //*******************************
         //  CURSOS
         //*******************************
-        private DataGridView dgvCursos;
-        private Panel panelEditaCursos;
-        private TextBox txtHorasCursos;
-        private TextBox txtInstitucionCursos;
-        private TextBox txtDescripcionCursos;
-        private TextBox txtFechaInicioCursos;
-        private LinkLabel lklFechaInicioCursos;
-        private DateTimePicker dateTimePickerFechaInicioCursos;
-        private TextBox txtTituloCursos;
-        private TextBox txtFechaTerminoCursos;
-        private LinkLabel lklFechaTerminoCursos;
-        private DateTimePicker dateTimePickerTerminoCursos;
-        private TextBox textBoxTipoCurso;
-        private ComboBox comboBoxTipoCurso;
-        private Panel panelCursosDocumentoProbatorio;
-        private escolarDataSetTableAdapters.AdministraProfesoresCursosTableAdapter administraProfesoresCursosTableAdapter;
-        private PictureBox pictureBoxCursos;
-        private System.Windows.Forms.Timer timerRevisaFechaFaltas; 
-        private LinkLabel linkLabelAyuda;
-        private Label labelBusqueda;
-        private TextBox textBoxTipoBusqueda;
-        private ComboBox comboBoxTipoBusqueda;
-        private TextBox textBoxBusqueda;
-        private DataGridView dataGridViewCuerposAcademicos;
-        private Label labelEditarLGACxProfesor;
-        private DataGridView dataGridViewProfesoresxLGAC;
-        private Label labelEditarLGAC;
-        private Label labelEditarPCA;
-        private DataGridView dataGridViewProfesoresxCA;
-        private Label labelAvisoEditables;
-        private System.Windows.Forms.Timer timerIniciaCursorCA;
-        private Label labelEditarCA;
-        private AxAcroPDFLib.AxAcroPDF axAcroPDF_chica_DocumentoProbatorioCursos;
-        private System.Windows.Forms.Timer timerDesplegaReplega;
-        private System.Windows.Forms.Timer timerTopMost;
-        private System.Windows.Forms.Timer timerVuelveASeleccionarElMismo;
-        private System.Windows.Forms.Timer timerVuelveASeleccionarElMismoInvestigacion;
         #endregion DECLARACIONES
 
         #region ***********************************  EVENTOS PARA CAPTURE cursos.CHICA  *****************************************************************

@@ -5,12 +5,6 @@ using System.Windows.Forms;
 using System.Drawing.Imaging;
 using System.IO; //para leer y crear archivos de texto
 using System.Data.SqlClient;
-using ClassCapturasCalificaciones;
-using CatalogosUsuariosAplicaciones;
-using ClassBaanFT;
-using ClassBaanFT;
-using Framework.Captura.ExaBai;
-using Framework.Captura;
 using System.Net.Mail;
 using MandarGridAExcel;
 using System.Xml;
@@ -18,8 +12,6 @@ using System.Diagnostics; //Para mandar a llamar a un proceso
 using System.Xml.Serialization; //Mapear las clases XSD
 using CalculaNombramientoProfesor;
 using System.Security.Principal; //PARA saber el usuario del equipo
-using NpgsqlTypes;
-using Framework.Usuarios;
 using ImpresionNombramiento;
 using Alumnos_MovilidadIntercambio;
 using Autoridades;

@@ -7,7 +7,6 @@ using System.Drawing.Drawing2D;
 using System.Collections.Generic;
 using System.Data.OleDb;
 using System.Data.SqlClient;
-using Busca_Profesores;
 using SeleccionaSemana;
 using System.Diagnostics;  //Necesario para poder leer system DIAGNOSTICS Y PODER EJECUTAR (EXE, ETC)
 using System.ComponentModel;

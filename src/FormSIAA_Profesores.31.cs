@@ -11,7 +11,6 @@ namespace Capturas_Profesores {
 	using BuscaProfesores;
 	using SeleccionaSemana;
     using AxAcroPDFLib;
-    using CalculaNombramiento;
     using MandarGridAExcel;
     using ImpresionNombramiento;
     using Alumnos_MovilidadIntercambio;

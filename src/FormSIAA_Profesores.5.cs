@@ -16,63 +16,6 @@ namespace Capturas_Profesores
 {
     public partial class FormSIAA_Profesores : Form
     {
-        private TabControl tabControlPROFESORES;
-        private TextBox textBoxRPE;
-        private TextBox textBoxSEXO;
-        private TextBox textBoxAPELLIDO_PATERNO;
-        private TextBox textBoxABREVIATURA;
-        private TextBox textBoxAPELLIDO_MATERNO;
-        private TextBox textBoxNOMBRES;
-        private TextBox textBoxNIVEL;
-        private TextBox textBoxCATEGORIA;
-        private ComboBox comboBoxCATEGORIA;
-        private ComboBox comboBoxNIVEL;
-        private TextBox textBoxPERCEPCION;
-        private TextBox textBoxNOMBRAMIENTO;
-        private ComboBox comboBoxNOMBRAMIENTO;
-        private ComboBox comboBoxPERCEPCION;
-        private TextBox textBoxESTADO;
-        private ComboBox comboBoxESTADO;
-        private PictureBox pictureBoxFOTO;
-        private ComboBox comboBoxSEXO;
-        private TextBox textBoxFECHA_INGRESO_JALVIVIO;
-        private DateTimePicker dateTimePickerFECHA_INGRESO_JALVIVIO;
-        private TextBox textBoxHORAS_ENE_JUN;
-        private TextBox textBoxHORAS_AGO_DIC;
-        private TextBox textBoxSUB_ENTIDAD;
-        private ComboBox comboBoxSUB_ENTIDAD;
-        private TextBox textBoxENTIDAD;
-        private ComboBox comboBoxENTIDAD;
-        private TextBox textBoxOBSERVACIONES;
-        private TextBox textBoxFECHA_RETIRO;
-        private DateTimePicker dateTimePickerFECHA_RETIRO;
-        private TextBox textBoxFECHA_INGRESO_FACULTAD;
-        private DateTimePicker dateTimePickerFECHA_INGRESO_FACULTAD;
-        private PictureBox pictureBoxSIN_FOTO;
-        private Button buttonNuevoDG;
-        private LinkLabel linkLabelBORRAR_FECHA_RETIRO;
-        private LinkLabel linkLabelBORRAR_FECHA_FACULTAD;
-        private LinkLabel linkLabelBORRAR_FECHA_JALVIVIO;
-        private Button buttonGuardarDG;
-        private Button buttonCancelarDG;
-        private Button buttonModificarDG;
-        private Capturas_Profesores.escolarDataSetTableAdapters.BuscaProfesoresRepetidosTableAdapter buscaProfesoresRepetidosTableAdapter;
-        private LinkLabel linkLabelQuitaFoto;
-        private LinkLabel linkLabelActualizaFoto;
-        private Label labelFechaRetiro;
-        private Label labelFechaIngresoFac;
-        private Label labelFechaIngresoUni;
-        private DataGridViewLinkColumn MODIFICAR;
-        private DataGridViewTextBoxColumn nombre;
-        private DataGridViewTextBoxColumn fecha;
-        private DataGridViewTextBoxColumn profesor;
-        private Button buttonCargoAutoridad;
-        private TextBox textBoxCargoAutoridad;
-        private int MANTENERSE_EN;
-        private decimal RPE_PROFESOR;
-        private bool FORMULARIO_ACTIVO;
-        private string TIPO_ACCION_EJECUTANDOSE;
-        private string G_FOTO_ACTUALIZADA;
 
 
         /******************************************************************************

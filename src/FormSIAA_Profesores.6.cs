@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.OleDb;
 using System.Windows.Forms;
 using System.Drawing;
-using Capturas_Alumnos;
 namespace Capturas_Profesores
 {
     public partial class FormSIAA_Profesores : Form

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using AxAcroPDFLib;
-using AcroPDFLib;
 
 namespace Capturas_Profesores
 {

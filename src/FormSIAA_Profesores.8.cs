@@ -3,11 +3,8 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using Capturas_Profesores.MyComponents;
-using Capturas_Profesores.DataTableAdapters;
 using BuscaProfesores;
 using SeleccionaSemana;
-using SIAAAdministrador;
 using AxAcroPDFLib;
 using System.Xml.Linq;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Software_Interscolar;
 using System.Xml.Serialization;
 using System.Data.SqlClient;
 using System.Security.Cryptography;

@@ -558,7 +558,6 @@ namespace Capturas_Profesores
                     comboBoxCiclosNombramiento.SelectedIndex = ultimo_ciclo_rev;
             }
         }
-        enum ModoDeMostrarLasCeldas { Completo, Alfa, Inasistencias };
         private void muestraCeldasNombramiento(ModoDeMostrarLasCeldas modo)
         {
             if (modo == ModoDeMostrarLasCeldas.Completo)

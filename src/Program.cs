@@ -13,9 +13,8 @@ namespace Capturas_Profesores
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            // Passes the connection string, then two further strings that the form receives as
-            // arguments.
-            Application.Run(new FormSIAA_Profesores("Data Source=203.0.113.10;Initial Catalog=escolar;Integrated Security=True", "ApoyoDocentes", "coord.auxiliar"));
+            // Passes the connection string, the user's group and the user's name, from the settings.
+            Application.Run(new FormSIAA_Profesores(Properties.Settings.Default.escolarConnectionString, Properties.Settings.Default.Grupo, Properties.Settings.Default.Usuario));
         }
     }
 }

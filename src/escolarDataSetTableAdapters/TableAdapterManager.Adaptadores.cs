@@ -1,0 +1,80 @@
+namespace Capturas_Profesores.escolarDataSetTableAdapters {
+    
+    
+    public partial class TableAdapterManager : global::System.ComponentModel.Component {
+        
+        private global::System.Data.IDbConnection _connection;
+        
+        private ALTA_DG_ProfesoresDatosFacultadTableAdapter _aLTA_DG_ProfesoresDatosFacultadTableAdapter;
+        private ALTA_DG_ProfesoresTableAdapter _aLTA_DG_ProfesoresTableAdapter;
+        private ActualizaRFCTableAdapter _actualizaRFCTableAdapter;
+        private ActualizaeGradoProfesoresTableAdapter _actualizaeGradoProfesoresTableAdapter;
+        private Administra_ExperienciaProfesionalTableAdapter _administra_ExperienciaProfesionalTableAdapter;
+        private Administra_ProfDatosAcaDocProbTableAdapter _administra_ProfDatosAcaDocProbTableAdapter;
+        private Administra_Profesores_ArticulosTableAdapter _administra_Profesores_ArticulosTableAdapter;
+        private Administra_Profesores_CapitulosTableAdapter _administra_Profesores_CapitulosTableAdapter;
+        private Administra_Profesores_CompilacionesTableAdapter _administra_Profesores_CompilacionesTableAdapter;
+        private Administra_Profesores_LibrosEditadosTableAdapter _administra_Profesores_LibrosEditadosTableAdapter;
+        private Administra_Profesores_LibrosTableAdapter _administra_Profesores_LibrosTableAdapter;
+        private Administra_Profesores_NotasTableAdapter _administra_Profesores_NotasTableAdapter;
+        private Administra_Profesores_ParticipacionProgramasTableAdapter _administra_Profesores_ParticipacionProgramasTableAdapter;
+        private Administra_Profesores_ProduccionesTecnologicasTableAdapter _administra_Profesores_ProduccionesTecnologicasTableAdapter;
+        private Administra_Profesores_ReportesTecnicosTableAdapter _administra_Profesores_ReportesTecnicosTableAdapter;
+        private Administra_Profesores_ResenasBibleograficasTableAdapter _administra_Profesores_ResenasBibleograficasTableAdapter;
+        private Administra_Profesores_TrabajosPublicacionesTableAdapter _administra_Profesores_TrabajosPublicacionesTableAdapter;
+        private Administra_Profesores_TraducidosTableAdapter _administra_Profesores_TraducidosTableAdapter;
+        private Administra_ProfesoresxPerfilPromepTableAdapter _administra_ProfesoresxPerfilPromepTableAdapter;
+        private Administra_SNITableAdapter _administra_SNITableAdapter;
+        private Administra_TrabajosPresentadosTableAdapter _administra_TrabajosPresentadosTableAdapter;
+        private Alta_Modifica_PDATableAdapter _alta_Modifica_PDATableAdapter;
+        private Alta_Modifica_PDPTableAdapter _alta_Modifica_PDPTableAdapter;
+        private BuscaCicloEscolarTableAdapter _buscaCicloEscolarTableAdapter;
+        private BuscaUltimasHorasDisponiblesTableAdapter _buscaUltimasHorasDisponiblesTableAdapter;
+        private CategoriasProfesoresTableAdapter _categoriasProfesoresTableAdapter;
+        private CiclosEscolaresTableAdapter _ciclosEscolaresTableAdapter;
+        private ColoresCarrerasTableAdapter _coloresCarrerasTableAdapter;
+        private CuerposAcademicosTableAdapter _cuerposAcademicosTableAdapter;
+        private DocumentoProbatorioTableAdapter _documentoProbatorioTableAdapter;
+        private EntidadesTableAdapter _entidadesTableAdapter;
+        private EstadoEstudiosTableAdapter _estadoEstudiosTableAdapter;
+        private EstadosProfesoresTableAdapter _estadosProfesoresTableAdapter;
+        private EstadosTableAdapter _estadosTableAdapter;
+        private ExperienciaProfesionalTableAdapter _experienciaProfesionalTableAdapter;
+        private FotoProfesorTableAdapter _fotoProfesorTableAdapter;
+        private GradosTableAdapter _gradosTableAdapter;
+        private JustificacionesFacultadHorasDisponiblesTableAdapter _justificacionesFacultadHorasDisponiblesTableAdapter;
+        private LGAC_CuerpoAcademicoTableAdapter _lGAC_CuerpoAcademicoTableAdapter;
+        private LGAC_del_ProfesorTableAdapter _lGAC_del_ProfesorTableAdapter;
+        private MunicipiosTableAdapter _municipiosTableAdapter;
+        private NivelesProfesoresTableAdapter _nivelesProfesoresTableAdapter;
+        private NombramientosProfesoresTableAdapter _nombramientosProfesoresTableAdapter;
+        private NombreDelProfesorTableAdapter _nombreDelProfesorTableAdapter;
+        private ObtenConjuntoCiclosEscolaresTableAdapter _obtenConjuntoCiclosEscolaresTableAdapter;
+        private ObtenUltimoID_PERMISOTableAdapter _obtenUltimoID_PERMISOTableAdapter;
+        private ObtenUltimoUsuarioGuardoDatosTableAdapter _obtenUltimoUsuarioGuardoDatosTableAdapter;
+        private OpcionesProfesoresTableAdapter _opcionesProfesoresTableAdapter;
+        private OrigenDESTableAdapter _origenDESTableAdapter;
+        private OrigenIESTableAdapter _origenIESTableAdapter;
+        private ParticipacionTableAdapter _participacionTableAdapter;
+        private PercepcionesProfesoresTableAdapter _percepcionesProfesoresTableAdapter;
+        private ProfesoresDatosAcademicosObtenUltimoIDTableAdapter _profesoresDatosAcademicosObtenUltimoIDTableAdapter;
+        private ProfesoresHorasDisponiblesTableAdapter _profesoresHorasDisponiblesTableAdapter;
+        private Profesores_DocumentoProbatorioTableAdapter _profesores_DocumentoProbatorioTableAdapter;
+        private ProfesoresxCuerpoAcademicoTableAdapter _profesoresxCuerpoAcademicoTableAdapter;
+        private ProfesoresxCuerpoAcademicoXprofesorTableAdapter _profesoresxCuerpoAcademicoXprofesorTableAdapter;
+        private ProfesoresxLGACTableAdapter _profesoresxLGACTableAdapter;
+        private ProfesoresxPermisosTableAdapter _profesoresxPermisosTableAdapter;
+        private SubEntidadesTableAdapter _subEntidadesTableAdapter;
+        private TipoArticuloTableAdapter _tipoArticuloTableAdapter;
+        private TipoParticipacionTableAdapter _tipoParticipacionTableAdapter;
+        private TipoParticipacion_TrabajosPresentadosTableAdapter _tipoParticipacion_TrabajosPresentadosTableAdapter;
+        private TipoProduccionTableAdapter _tipoProduccionTableAdapter;
+        private TipoProductoDesarrollado_PermisoProfesorTableAdapter _tipoProductoDesarrollado_PermisoProfesorTableAdapter;
+        private TipoResenaTableAdapter _tipoResenaTableAdapter;
+        private TipoReunionTableAdapter _tipoReunionTableAdapter;
+        private TiposCursoTableAdapter _tiposCursoTableAdapter;
+        private TiposDocumentoProbatorioTableAdapter _tiposDocumentoProbatorioTableAdapter;
+        private UltimaClaveIESTableAdapter _ultimaClaveIESTableAdapter;
+        private UsuarioGuardoDatosTableAdapter _usuarioGuardoDatosTableAdapter;
+    }
+}

@@ -1,0 +1,40 @@
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Capturas_Profesores.Tests
+{
+    public class InicioTests
+    {
+        static string[] Pestanas(FormSIAA_Profesores forma) =>
+            Harness.Campo<TabControl>(forma, "tabControlPROFESORES").TabPages.Cast<TabPage>().Select(t => t.Text).ToArray();
+
+        [Fact]
+        public void ElProgramaAbreComoApoyoDocentesPideUnProfesorYDejaLasPestanasDeSuGrupo()
+        {
+            using (Dialogos dialogos = new Dialogos().Responde<BuscaProfesores.FormBuscaProfesores>(f => f.Close()))
+            {
+                FormSIAA_Profesores forma = Harness.AbrePrograma(dialogos);
+                Harness.Espera(() => dialogos.Vistos.Contains("FormBuscaProfesores"), que: "el diálogo de búsqueda de profesores");
+                Assert.Equal(new[] { "D. Generales", "D. Particulares", "D. Académicos", "Experiencia Prof.", "Investigación", "Publicaciones" }, Pestanas(forma));
+                forma.Close();
+            }
+        }
+
+        [Fact]
+        public void LaEntradaDirectaAbreElFormularioEnElProfesorDado()
+        {
+            decimal rpe = Harness.NuevoProfesor(4321, "MARIA", "GOMEZ", "RUIZ");
+            using (Dialogos dialogos = new Dialogos())
+            {
+                FormSIAA_Profesores forma = new FormSIAA_Profesores(Harness.Cadena, rpe, "ApoyoDocentes");
+                forma.Show();
+                Harness.Espera(() => Harness.Campo<decimal>(forma, "RPE_PROFESOR") == rpe, que: "la carga del profesor");
+                Assert.False(Harness.Campo<Panel>(forma, "panelBuscaProfesores").Visible);
+                Assert.DoesNotContain("FormBuscaProfesores", dialogos.Vistos);
+                Assert.Contains("GOMEZ", Harness.Campo<Label>(forma, "labelProfesor").Text.ToUpper());
+                forma.Close();
+            }
+        }
+    }
+}
