@@ -3,7 +3,6 @@ using System.Data;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Windows;
 using System.Windows.Forms;
 
 namespace Capturas_Profesores

@@ -36,6 +36,9 @@ namespace Capturas_Profesores.Tests
 
         static string PreparaBaseDeDatos()
         {
+            // The faculty's machines run with a day-first culture (dd/mm/aaaa), which the program's date texts assume.
+            System.Globalization.CultureInfo.DefaultThreadCurrentCulture = new System.Globalization.CultureInfo("es-MX");
+            Thread.CurrentThread.CurrentCulture = System.Globalization.CultureInfo.DefaultThreadCurrentCulture;
             if (!PuertoAbierto())
             {
                 Process p = Process.Start(new ProcessStartInfo("bash", "\"" + Path.Combine(Raiz, "stubs", "SqlServer", "start") + "\"") { UseShellExecute = false });
@@ -143,11 +146,12 @@ namespace Capturas_Profesores.Tests
         /// <summary>Inserts a professor directly into the database, as the general-data job would leave him.</summary>
         public static decimal NuevoProfesor(decimal rpe, string nombre = "JUAN", string paterno = "PEREZ", string materno = "LOPEZ")
         {
-            Ejecuta(AltaProfesorSql, "@rpe", rpe, "@nombre", nombre, "@paterno", paterno, "@materno", materno);
+            Ejecuta("INSERT INTO Profesores (rpe_profesor, nombre, apellido_paterno, apellido_materno, sexo, horas_periodo1, horas_periodo2, clave_entidad, clave_subentidad) "
+                + "VALUES (@rpe, @nombre, @paterno, @materno, 'M', 0, 0, '10', '000')", "@rpe", rpe, "@nombre", nombre, "@paterno", paterno, "@materno", materno);
+            Ejecuta("INSERT INTO ProfesoresDatosFacultad (rpe_profesor, clave_estado_profesor, clave_nombramiento, clave_categoria, clave_percepcion, clave_nivel, fecha_ingreso) "
+                + "VALUES (@rpe, 1, 1, 'AUX', 1, 1, GETDATE())", "@rpe", rpe);
             return rpe;
         }
-
-        public static string AltaProfesorSql = "INSERT INTO Profesores (rpe_profesor, nombre, apellido_paterno, apellido_materno) VALUES (@rpe, @nombre, @paterno, @materno)";
     }
 
     /// <summary>

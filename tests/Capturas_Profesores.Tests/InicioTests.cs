@@ -29,10 +29,10 @@ namespace Capturas_Profesores.Tests
             {
                 FormSIAA_Profesores forma = new FormSIAA_Profesores(Harness.Cadena, rpe, "ApoyoDocentes");
                 forma.Show();
-                Harness.Espera(() => Harness.Campo<decimal>(forma, "RPE_PROFESOR") == rpe, que: "la carga del profesor");
+                Harness.Espera(() => Harness.Campo<Label>(forma, "labelProfesor").Text.Contains("GOMEZ"), que: "la carga del profesor");
                 Assert.False(Harness.Campo<Panel>(forma, "panelBuscaProfesores").Visible);
                 Assert.DoesNotContain("FormBuscaProfesores", dialogos.Vistos);
-                Assert.Contains("GOMEZ", Harness.Campo<Label>(forma, "labelProfesor").Text.ToUpper());
+                Assert.Equal(rpe.ToString(), Harness.Campo<TextBox>(forma, "textBoxRPE").Text.Trim());
                 forma.Close();
             }
         }

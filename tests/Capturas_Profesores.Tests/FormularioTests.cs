@@ -1,0 +1,175 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Capturas_Profesores.Tests
+{
+    /// <summary>
+    /// The jobs completed by InitializeComponentPart14 (the Capítulos and Compilaciones tabs) and by the
+    /// program's own dialog FormEditaProfesoresXcuerpoAcademico, each run from the program's start as a
+    /// user of a group allowed to.
+    /// </summary>
+    public class FormularioTests
+    {
+        static decimal Profesor(decimal rpe, string nombre, string paterno)
+        {
+            Harness.Ejecuta("INSERT INTO Profesores (rpe_profesor, nombre, apellido_paterno, apellido_materno, sexo, horas_periodo1, horas_periodo2, clave_entidad, clave_subentidad) " +
+                            "VALUES (@rpe, @nombre, @paterno, 'RUIZ', 'F', 20, 20, '10', '001')", "@rpe", rpe, "@nombre", nombre, "@paterno", paterno);
+            Harness.Ejecuta("INSERT INTO ProfesoresDatosFacultad (rpe_profesor, clave_estado_profesor, clave_nombramiento, clave_categoria, clave_percepcion, clave_nivel) " +
+                            "VALUES (@rpe, 1, 1, 'AUX', 1, 1)", "@rpe", rpe);
+            return rpe;
+        }
+
+        static FormSIAA_Profesores AbreEnProfesor(Dialogos dialogos, decimal rpe, string grupo)
+        {
+            dialogos.Responde<BuscaProfesores.FormBuscaProfesores>(f =>
+            {
+                Harness.Campo<TextBox>(f, "textBoxBusqueda").Text = rpe.ToString();
+                Harness.Clic(f, "buttonAceptar");
+            });
+            FormSIAA_Profesores forma = Harness.AbrePrograma(dialogos, grupo);
+            Harness.Espera(() => Harness.Campo<decimal>(forma, "RPE_PROFESOR") == rpe, que: "la carga del profesor");
+            return forma;
+        }
+
+        static void Pestana(FormSIAA_Profesores forma, string control, string texto)
+        {
+            TabControl tab = Harness.Campo<TabControl>(forma, control);
+            tab.SelectedIndex = tab.TabPages.Cast<TabPage>().ToList().FindIndex(t => t.Text == texto);
+            Harness.Bombea(200);
+        }
+
+        static void Escribe(object forma, string caja, string texto) => Harness.Campo<TextBox>(forma, caja).Text = texto;
+
+        static void Elige(object forma, string combo, string texto)
+        {
+            ComboBox c = Harness.Campo<ComboBox>(forma, combo);
+            c.SelectedIndex = c.FindStringExact(texto);
+            Harness.Bombea(50);
+        }
+
+        [Fact]
+        public void AgregaUnCapituloYUnaCompilacion()
+        {
+            decimal rpe = Profesor(5301, "SARA", "NUNEZ");
+            using (Dialogos dialogos = new Dialogos())
+            {
+                FormSIAA_Profesores forma = AbreEnProfesor(dialogos, rpe, "COMPUTO-MAESTROS");
+                Pestana(forma, "tabControlPROFESORES", "Publicaciones");
+                Pestana(forma, "tabControlPUBLICACIONES", "Capítulos");
+                Harness.Espera(() => Harness.Campo<Panel>(forma, "panelCAPITULOS").Visible, que: "los botones de capítulos");
+
+                Harness.Clic(forma, "buttonAgregarCap");
+                Escribe(forma, "textBoxTituloLibroCap", "Ciudades intermedias");
+                Escribe(forma, "textBoxTituloCap", "La vivienda en el centro");
+                Escribe(forma, "textBoxEditorialCap", "Editorial Universitaria");
+                Escribe(forma, "textBoxFechaCap", "15/06/2021");
+                Escribe(forma, "textBoxPaginaInicioCap", "10");
+                Escribe(forma, "textBoxPaginaFinCap", "35");
+                Escribe(forma, "textBoxNumEdicionCap", "1");
+                Escribe(forma, "textBoxTirajeCap", "500");
+                Escribe(forma, "textBoxPaisCap", "MEXICO");
+                Escribe(forma, "textBoxISBNCap", "9786070000001");
+                Escribe(forma, "textBoxAutoresCap", "SARA NUNEZ");
+                Escribe(forma, "textBoxNumAlumnosCap", "2");
+                Elige(forma, "comboBoxProgAlusCap", "DOCTORADO");
+                Harness.Clic(forma, "buttonGuardarCap");
+
+                DataTable fila = Harness.Consulta("SELECT C.titulo_capitulo, C.pagina_inicio, C.pagina_fin, T.titulo_trabajo, T.isbn, T.clave_programa_alumnos, T.fecha_publicacion " +
+                                                  "FROM Profesores_Capitulos C INNER JOIN Profesores_TrabajosPublicaciones T ON C.id_trabajo_publicacion = T.id_trabajo_publicacion " +
+                                                  "WHERE C.rpe_profesor = @rpe", "@rpe", rpe);
+                Assert.Equal(1, fila.Rows.Count);
+                Assert.Equal("LA VIVIENDA EN EL CENTRO", fila.Rows[0]["titulo_capitulo"].ToString());
+                Assert.Equal(35, Convert.ToInt32(fila.Rows[0]["pagina_fin"]));
+                Assert.Equal("CIUDADES INTERMEDIAS", fila.Rows[0]["titulo_trabajo"].ToString());
+                Assert.Equal("9786070000001", fila.Rows[0]["isbn"].ToString());
+                Assert.Equal("D", fila.Rows[0]["clave_programa_alumnos"].ToString());
+                Assert.Equal(new DateTime(2021, 6, 15), Convert.ToDateTime(fila.Rows[0]["fecha_publicacion"]));
+                DataGridView capitulos = Harness.Campo<DataGridView>(forma, "dataGridViewCapitulos");
+                Assert.Equal(1, capitulos.Rows.Count);
+                Assert.Contains("LA VIVIENDA EN EL CENTRO", capitulos.Rows[0].Cells[0].Value.ToString());
+                Assert.True(Harness.Campo<TextBox>(forma, "textBoxTituloCap").ReadOnly);
+                Assert.Equal("DOCTORADO", Harness.Campo<TextBox>(forma, "textBoxProgAlusCap").Text);
+                Assert.True(Harness.Campo<Button>(forma, "buttonModificarCap").Visible);
+
+                Pestana(forma, "tabControlPUBLICACIONES", "Compilaciones");
+                Harness.Clic(forma, "buttonAgregarCompi");
+                Escribe(forma, "textBoxTituloCompi", "Antologia de arquitectura");
+                Escribe(forma, "textBoxEditorialCompi", "Editorial Universitaria");
+                Escribe(forma, "textBoxIdiomaCompi", "ESPAÑOL");
+                Escribe(forma, "textBoxFechaCompi", "01/02/2020");
+                Escribe(forma, "textBoxNumPaginasCompi", "120");
+                Escribe(forma, "textBoxNumEdicionCompi", "2");
+                Escribe(forma, "textBoxTirajeCompi", "300");
+                Escribe(forma, "textBoxPaisCompi", "MEXICO");
+                Escribe(forma, "textBoxAutoresCompi", "SARA NUNEZ");
+                Escribe(forma, "textBoxNumAlumnosCompi", "0");
+                Harness.Clic(forma, "buttonGuardarCompi");
+
+                fila = Harness.Consulta("SELECT C.idioma, T.titulo_trabajo, T.num_paginas, T.clave_programa_alumnos, T.fecha_publicacion " +
+                                        "FROM Profesores_Compilaciones C INNER JOIN Profesores_TrabajosPublicaciones T ON C.id_trabajo_publicacion = T.id_trabajo_publicacion " +
+                                        "WHERE C.rpe_profesor = @rpe", "@rpe", rpe);
+                Assert.Equal(1, fila.Rows.Count);
+                Assert.Equal("ESPAÑOL", fila.Rows[0]["idioma"].ToString());
+                Assert.Equal("ANTOLOGIA DE ARQUITECTURA", fila.Rows[0]["titulo_trabajo"].ToString());
+                Assert.Equal(120, Convert.ToInt32(fila.Rows[0]["num_paginas"]));
+                Assert.Equal("M", fila.Rows[0]["clave_programa_alumnos"].ToString());
+                Assert.Equal(new DateTime(2020, 2, 1), Convert.ToDateTime(fila.Rows[0]["fecha_publicacion"]));
+                DataGridView compilaciones = Harness.Campo<DataGridView>(forma, "dataGridViewCompi");
+                Assert.Equal(1, compilaciones.Rows.Count);
+                Assert.Contains("ANTOLOGIA DE ARQUITECTURA", compilaciones.Rows[0].Cells[0].Value.ToString());
+                Assert.Equal("ESPAÑOL", Harness.Campo<TextBox>(forma, "textBoxIdiomaCompi").Text);
+                forma.Close();
+            }
+        }
+
+        [Fact]
+        public void AgregaAlProfesorAUnCuerpoAcademicoNuevo()
+        {
+            decimal rpe = Profesor(5302, "OMAR", "RIOS");
+            using (Dialogos dialogos = new Dialogos())
+            {
+                dialogos.Responde<FormEditaCuerpoAcademico>(f =>
+                {
+                    Escribe(f, "textBoxClave", "UASLP-CA-77");
+                    Escribe(f, "textBoxDescripcion", "PAISAJE Y TERRITORIO");
+                    Escribe(f, "textBoxFecha", "10/01/2022");
+                    Harness.Clic(f, "buttonGuardar");
+                });
+                dialogos.Responde<FormEditaProfesoresXcuerpoAcademico>(f =>
+                {
+                    Escribe(f, "textBoxFechaInicio", "10/01/2022");
+                    Elige(f, "comboBoxParticipacion", "RESPONSABLE");
+                    Harness.Clic(f, "buttonGuardar");
+                });
+                FormSIAA_Profesores forma = AbreEnProfesor(dialogos, rpe, "COMPUTO-MAESTROS");
+                Pestana(forma, "tabControlPROFESORES", "Investigación");
+                Pestana(forma, "tabControlInvestigaciones", "Cuerpos Académicos");
+                DataGridView cuerpos = Harness.Campo<DataGridView>(forma, "dataGridViewCuerposAcademicos");
+                Harness.Espera(() => cuerpos.Rows.Count == 1, que: "la lista de cuerpos académicos con su renglón para agregar");
+
+                // A double click on the header of the blank last row, as the tab's help says.
+                typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(cuerpos, new object[] { new DataGridViewCellEventArgs(-1, cuerpos.Rows.Count - 1) });
+                Harness.Bombea(300);
+
+                Assert.Contains("FormEditaProfesoresXcuerpoAcademico", dialogos.Vistos);
+                DataTable fila = Harness.Consulta("SELECT Clave_cuerpo_academico, Fecha_inicio, Fecha_termino, Clave_participacion FROM ProfesoresxCuerpoAcademico WHERE rpe_profesor = @rpe", "@rpe", rpe);
+                Assert.Equal(1, fila.Rows.Count);
+                Assert.Equal("UASLP-CA-77", fila.Rows[0]["Clave_cuerpo_academico"].ToString());
+                Assert.Equal(new DateTime(2022, 1, 10), Convert.ToDateTime(fila.Rows[0]["Fecha_inicio"]));
+                Assert.Equal(DBNull.Value, fila.Rows[0]["Fecha_termino"]);
+                Assert.Equal(1, Convert.ToInt32(fila.Rows[0]["Clave_participacion"]));
+                Assert.Equal("UASLP-CA-77", cuerpos.Rows[0].Cells[0].Value);
+                DataGridView miembros = Harness.Campo<DataGridView>(forma, "dataGridViewProfesoresxCA");
+                Harness.Espera(() => miembros.Rows.Count > 0, que: "los miembros del cuerpo académico");
+                Assert.Contains("(" + rpe + ")", miembros.Rows[0].Cells[0].Value.ToString());
+                Assert.Equal("RESPONSABLE", miembros.Rows[0].Cells[1].Value);
+                forma.Close();
+            }
+        }
+    }
+}
