@@ -205,7 +205,7 @@ namespace Capturas_Profesores
             panelBaseLGAC.Size = new System.Drawing.Size(panelBaseLGAC.Size.Width, alto + 1);
             // The track bar scrolls the line panel across a visible width of 633 pixels. When all
             // the columns fit, ancho - 633 is zero or negative.
-            trackBarCuerposAcademicos.SetRange(0, ancho - 633);
+            trackBarCuerposAcademicos.SetRange(0, Math.Max(0, ancho - 633));
             trackBarCuerposAcademicos.Value = 0;
         }
 

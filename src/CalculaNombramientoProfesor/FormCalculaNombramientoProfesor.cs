@@ -43,7 +43,11 @@ namespace CalculaNombramientoProfesor
 
         public string[,] INFO_CELDAS = new string[DIAS, HORAS];
         public string[,] INFO_LISTA = new string[1, 14];
-        public int HMD = 0, HMS = 0, HAD = 0, HAS = 0;
+        // Horas de materias (M) y de actividades (A): D definitivas (también temporales y nuevas), S suplencias y sustituciones.
+        public int HMD { get; private set; }
+        public int HMS { get; private set; }
+        public int HAD { get; private set; }
+        public int HAS { get; private set; }
         public string HRS_SUP = "0", HRS_SUS = "0", HRS_TEM = "0", HRS_NUE = "0";
 
         private IContainer components = null;
@@ -218,8 +222,11 @@ namespace CalculaNombramientoProfesor
                 if (percepcion == "")
                     percepcion = percepcion_profesor;
 
+                // Horas enteras, como en el resto del programa ("7:30" cuenta como 7). Sin horario válido no hay celdas ni horas.
                 int hora_inicio = obtenHora(texto(r["hora_inicio"]));
                 int hora_final = obtenHora(texto(r["hora_final"]));
+                if (hora_inicio < 0 || hora_final <= hora_inicio)
+                    hora_inicio = hora_final = 0;
                 string dias = texto(r["dias"]);
                 int num_dias = 0;
 
@@ -266,7 +273,7 @@ namespace CalculaNombramientoProfesor
                     }
                 }
 
-                int horas = num_dias * Math.Max(0, hora_final - hora_inicio);
+                int horas = num_dias * (hora_final - hora_inicio);
                 if (suple_o_sustituye)
                     horas_s += horas;
                 else
@@ -299,7 +306,7 @@ namespace CalculaNombramientoProfesor
                 horas_renglon += horas;
                 renglon[2] = horas_renglon.ToString();
                 renglon[3] += (renglon[3] != "" ? "\r\n" : "") + nombresDias(dias);
-                renglon[4] += (renglon[4] != "" ? "\r\n" : "") + hora_inicio.ToString() + ":00-" + hora_final.ToString() + ":00";
+                renglon[4] += (renglon[4] != "" ? "\r\n" : "") + texto(r["hora_inicio"]) + "-" + texto(r["hora_final"]);
                 renglon[5] += (renglon[5] != "" ? "\r\n" : "") + clave_salon;
             }
         }

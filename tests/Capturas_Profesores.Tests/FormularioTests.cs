@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Reflection;
@@ -49,6 +50,18 @@ namespace Capturas_Profesores.Tests
             ComboBox c = Harness.Campo<ComboBox>(forma, combo);
             c.SelectedIndex = c.FindStringExact(texto);
             Harness.Bombea(50);
+        }
+
+        /// <summary>
+        /// The grid's CellDoubleClick as WinForms raises it for a double click on a row header (column -1);
+        /// DataGridView.OnCellDoubleClick of Mono cannot be given column -1.
+        /// </summary>
+        static void DobleClicEnEncabezado(DataGridView grid, int renglon)
+        {
+            object clave = typeof(DataGridView).GetField("CellDoubleClickEvent", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            EventHandlerList eventos = (EventHandlerList)typeof(Component).GetProperty("Events", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(grid);
+            ((DataGridViewCellEventHandler)eventos[clave])(grid, new DataGridViewCellEventArgs(-1, renglon));
+            Harness.Bombea(300);
         }
 
         [Fact]
@@ -152,9 +165,7 @@ namespace Capturas_Profesores.Tests
                 Harness.Espera(() => cuerpos.Rows.Count == 1, que: "la lista de cuerpos académicos con su renglón para agregar");
 
                 // A double click on the header of the blank last row, as the tab's help says.
-                typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                    .Invoke(cuerpos, new object[] { new DataGridViewCellEventArgs(-1, cuerpos.Rows.Count - 1) });
-                Harness.Bombea(300);
+                DobleClicEnEncabezado(cuerpos, cuerpos.Rows.Count - 1);
 
                 Assert.Contains("FormEditaProfesoresXcuerpoAcademico", dialogos.Vistos);
                 DataTable fila = Harness.Consulta("SELECT Clave_cuerpo_academico, Fecha_inicio, Fecha_termino, Clave_participacion FROM ProfesoresxCuerpoAcademico WHERE rpe_profesor = @rpe", "@rpe", rpe);
