@@ -13,6 +13,7 @@ static class Tsql
         public bool Is(string w) => K == K.Word && string.Equals(S, w, StringComparison.OrdinalIgnoreCase);
         public bool IsOp(string o) => K == K.Op && S == o;
         public bool IsName => K == K.Word || K == K.Quoted;
+        public bool IsDbo => IsName && string.Equals(S, "dbo", StringComparison.OrdinalIgnoreCase);
     }
 
     static T W(string s) => new(K.Word, s);
@@ -197,7 +198,7 @@ static class Tsql
         {
             var x = t[i];
             bool call = i + 1 < t.Count && t[i + 1].IsOp("(");
-            if (x.Is("dbo") && i + 1 < t.Count && t[i + 1].IsOp(".")) { i++; continue; }
+            if (x.IsDbo && i + 1 < t.Count && t[i + 1].IsOp(".")) { i++; continue; }
             if (x.K == K.Param)
             {
                 string name = x.S.ToLowerInvariant();
@@ -429,14 +430,25 @@ static class Tsql
     {
         var sql = new List<string>();
         var cols = new List<Column>();
-        foreach (var st in Split(text))
+        foreach (var t in Split(text).SelectMany(st => ScriptStatements(st.Tokens)))
         {
-            var t = st.Tokens;
-            if (st.Kind is "SET" or "USE" or "PRINT") continue;
-            if (st.Kind == "CREATE" && t.Count > 2 && t[1].Is("DATABASE")) continue;
-            if (st.Kind == "CREATE" && t.Count > 2 && t[1].Is("TABLE")) { sql.Add(CreateTable(t, cols)); continue; }
-            var clean = t.Where(x => !(x.Is("CLUSTERED") || x.Is("NONCLUSTERED"))).ToList();
-            var one = new Stmt { Tokens = clean, Kind = st.Kind };
+            string kind = t[0].S.ToUpperInvariant();
+            if (kind is "SET" or "USE" or "PRINT" or "EXEC" or "EXECUTE") continue;
+            if (kind == "CREATE" && t.Count > 2 && t[1].Is("DATABASE")) continue;
+            if (kind == "ALTER" && t.Any(x => x.Is("CHECK")) && t.Any(x => x.Is("CONSTRAINT")) && !t.Any(x => x.Is("ADD"))) continue;
+            if (kind == "CREATE" && t.Count > 2 && t[1].Is("TABLE")) { sql.Add(CreateTable(t, cols)); continue; }
+            // What SQL Server's scripts add about storage: CLUSTERED, WITH (options), ON [PRIMARY], WITH CHECK.
+            var clean = new List<T>();
+            for (int i = 0; i < t.Count; i++)
+            {
+                var x = t[i];
+                if (x.Is("CLUSTERED") || x.Is("NONCLUSTERED") || kind == "ALTER" && (x.Is("ASC") || x.Is("DESC"))) continue;
+                if (x.Is("WITH") && i + 1 < t.Count && (t[i + 1].Is("CHECK") || t[i + 1].Is("NOCHECK"))) { i++; continue; }
+                if (x.Is("WITH") && i + 1 < t.Count && t[i + 1].IsOp("(")) { i = Close(t, i + 1); continue; }
+                if ((x.Is("ON") || x.Is("TEXTIMAGE_ON")) && i + 1 < t.Count && t[i + 1].S.Equals("PRIMARY", StringComparison.OrdinalIgnoreCase)) { i++; continue; }
+                clean.Add(x);
+            }
+            var one = new Stmt { Tokens = clean, Kind = kind };
             Translate(one);
             if (one.Params.Count > 0) throw new TsqlException("Script statements take no parameters.");
             sql.Add(one.Sql);
@@ -444,10 +456,28 @@ static class Tsql
         return (sql, cols);
     }
 
+    // Scripts separate statements with GO alone as often as with ';'.
+    static IEnumerable<List<T>> ScriptStatements(List<T> t)
+    {
+        int d = 0, start = 0;
+        for (int i = 0; i < t.Count; i++)
+        {
+            if (t[i].IsOp("(")) d++;
+            else if (t[i].IsOp(")")) d--;
+            else if (d == 0 && i > start && (t[i].Is("CREATE") || t[i].Is("ALTER") || t[i].Is("INSERT")
+                || t[i].Is("SET") && !t[start].Is("UPDATE")))
+            {
+                yield return t.GetRange(start, i - start);
+                start = i;
+            }
+        }
+        if (t.Count > start) yield return t.GetRange(start, t.Count - start);
+    }
+
     static string CreateTable(List<T> t, List<Column> cols)
     {
         int i = 2;
-        if (t[i].Is("dbo") && t[i + 1].IsOp(".")) i += 2;
+        if (t[i].IsDbo && t[i + 1].IsOp(".")) i += 2;
         string table = t[i].S;
         int open = i + 1, close = Close(t, open);
         var parts = new List<string>();

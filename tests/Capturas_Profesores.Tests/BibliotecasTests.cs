@@ -25,11 +25,11 @@ namespace Capturas_Profesores.Tests
         [Fact]
         public void BuscaProfesorPorNombreYCargaSusDatos()
         {
-            decimal rpe = Harness.NuevoProfesor(5101, "ROSA", "NAVARRO", "SILVA");
+            decimal rpe = Harness.NuevoProfesor(8601, "ROSA", "NAVARRO", "SILVA");
             using (Dialogos dialogos = new Dialogos().Responde<BuscaProfesores.FormBuscaProfesores>(f =>
             {
                 Harness.Campo<TextBox>(f, "textBoxBusqueda").Text = "navarro rosa";
-                Assert.Equal(new[] { "NAVARRO SILVA ROSA (5101)" }, Harness.Campo<ListBox>(f, "listBoxProfesores").Items.Cast<object>().Select(o => o.ToString()).ToArray());
+                Assert.Equal(new[] { "NAVARRO SILVA ROSA (8601)" }, Harness.Campo<ListBox>(f, "listBoxProfesores").Items.Cast<object>().Select(o => o.ToString()).ToArray());
                 Harness.Clic(f, "buttonAceptar");
             }))
             {
@@ -84,7 +84,7 @@ namespace Capturas_Profesores.Tests
         [Fact]
         public void EnLaVistaDeFaltasSeEligeOtraSemana()
         {
-            decimal rpe = Harness.NuevoProfesor(5201, "PEDRO", "SALAS", "MORA");
+            decimal rpe = Harness.NuevoProfesor(8602, "PEDRO", "SALAS", "MORA");
             using (Dialogos dialogos = new Dialogos())
             {
                 FormSIAA_Profesores forma = AbreEnProfesor(rpe, "COMPUTO-MAESTROS");
@@ -106,7 +106,7 @@ namespace Capturas_Profesores.Tests
         [Fact]
         public void ElSelectorDeSemanaRechazaUnaSemanaQueNoHaEmpezado()
         {
-            decimal rpe = Harness.NuevoProfesor(5202, "IRMA", "SALAS", "MORA");
+            decimal rpe = Harness.NuevoProfesor(8603, "IRMA", "SALAS", "MORA");
             using (Dialogos dialogos = new Dialogos())
             {
                 FormSIAA_Profesores forma = AbreEnProfesor(rpe, "COMPUTO-MAESTROS");
@@ -128,7 +128,7 @@ namespace Capturas_Profesores.Tests
         [Fact]
         public void EditarCargoDeAutoridadLoGuardaYLoMuestra()
         {
-            decimal rpe = Harness.NuevoProfesor(5301, "LAURA", "IBARRA", "CANO");
+            decimal rpe = Harness.NuevoProfesor(8604, "LAURA", "IBARRA", "CANO");
             using (Dialogos dialogos = new Dialogos().Responde<Autoridades.FormAutoridades>(f =>
             {
                 ComboBox cargo = Harness.Campo<ComboBox>(f, "comboBoxCargo");
@@ -153,7 +153,7 @@ namespace Capturas_Profesores.Tests
         [Fact]
         public void CargoDeAutoridadConTerminoAntesDelInicioNoSeGuarda()
         {
-            decimal rpe = Harness.NuevoProfesor(5302, "OSCAR", "IBARRA", "CANO");
+            decimal rpe = Harness.NuevoProfesor(8605, "OSCAR", "IBARRA", "CANO");
             using (Dialogos dialogos = new Dialogos().Responde<Autoridades.FormAutoridades>(f =>
             {
                 Harness.Campo<DateTimePicker>(f, "dateTimePickerInicio").Value = DateTime.Today;
@@ -195,7 +195,7 @@ namespace Capturas_Profesores.Tests
         [Fact]
         public void AlAgregarEstudiosSeEligeLaInstitucionYSeGuarda()
         {
-            decimal rpe = Harness.NuevoProfesor(5401, "SARA", "LEON", "DIAZ");
+            decimal rpe = Harness.NuevoProfesor(8606, "SARA", "LEON", "DIAZ");
             using (Dialogos dialogos = new Dialogos().Responde<Alumnos_MovilidadIntercambio.FormBuscarInstitucion>(f =>
             {
                 Harness.Campo<TextBox>(f, "textBoxBuscaIES").Text = "tecnol";
@@ -225,7 +225,7 @@ namespace Capturas_Profesores.Tests
         [Fact]
         public void BuscarInstitucionSinElegirCarreraAvisaYAlCancelarNoCambiaNada()
         {
-            decimal rpe = Harness.NuevoProfesor(5402, "RAUL", "LEON", "DIAZ");
+            decimal rpe = Harness.NuevoProfesor(8607, "RAUL", "LEON", "DIAZ");
             bool abiertoTrasAviso = false;
             using (Dialogos dialogos = new Dialogos().Responde<Alumnos_MovilidadIntercambio.FormBuscarInstitucion>(f =>
                 // Deferred, so that this answer ends and the MessageBox can be answered while it is open.

@@ -67,7 +67,7 @@ namespace Capturas_Profesores.Tests
         [Fact]
         public void CreaYModificaLosDatosParticulares()
         {
-            decimal rpe = Profesor(5101, "ANA", "TORRES");
+            decimal rpe = Profesor(6101, "ANA", "TORRES");
             using (Dialogos dialogos = new Dialogos())
             {
                 FormSIAA_Profesores forma = AbreEnProfesor(dialogos, rpe, "ApoyoDocentes");
@@ -119,7 +119,7 @@ namespace Capturas_Profesores.Tests
         [Fact]
         public void ActualizaYQuitaLaFoto()
         {
-            decimal rpe = Profesor(5102, "LUIS", "MORA");
+            decimal rpe = Profesor(6102, "LUIS", "MORA");
             string jpg = Path.Combine(Path.GetTempPath(), "foto_" + rpe + ".jpg");
             using (Bitmap b = new Bitmap(24, 32))
             {
@@ -166,7 +166,7 @@ namespace Capturas_Profesores.Tests
         [Fact]
         public void MuestraElPermisoActualEnDatosGenerales()
         {
-            decimal rpe = Profesor(5103, "EVA", "SOTO");
+            decimal rpe = Profesor(6103, "EVA", "SOTO");
             Harness.Ejecuta("INSERT INTO ProfesoresxPermisos (rpe_profesor, tipo_permiso, motivo, horas, fecha_inicio, fecha_termino, clave_estado_profesor, justificacion) " +
                             "VALUES (@rpe, 'LICENCIA CON GOCE', 'ESTUDIOS DE POSGRADO', 20, @inicio, @fin, 2, 'BECA')",
                             "@rpe", rpe, "@inicio", DateTime.Today.AddDays(-10), "@fin", DateTime.Today.AddDays(10));
@@ -186,7 +186,7 @@ namespace Capturas_Profesores.Tests
         [Fact]
         public void MuestraLosEstudiosConSusDocumentosProbatorios()
         {
-            decimal rpe = Profesor(5104, "RAUL", "VEGA");
+            decimal rpe = Profesor(6104, "RAUL", "VEGA");
             Harness.Ejecuta("INSERT INTO ProfesoresDatosAcademicos (rpe_profesor, clave_estado_estudios, clave_origen_ies, clave_origen_des, clave_tipo_estudio, fecha_inicio_estudios, fecha_titulacion) " +
                             "VALUES (@rpe, 'TI', 1, 1, 1, @inicio, @titulo)", "@rpe", rpe, "@inicio", new DateTime(1998, 8, 15), "@titulo", new DateTime(2003, 6, 30));
             long id = Convert.ToInt64(Harness.Consulta("SELECT id FROM ProfesoresDatosAcademicos WHERE rpe_profesor = @rpe", "@rpe", rpe).Rows[0]["id"]);
@@ -216,7 +216,7 @@ namespace Capturas_Profesores.Tests
         [Fact]
         public void MuestraLosCuerposAcademicosDelProfesor()
         {
-            decimal rpe = Profesor(5105, "IRMA", "LEON");
+            decimal rpe = Profesor(6105, "IRMA", "LEON");
             Harness.Ejecuta("INSERT INTO CuerposAcademicos (Clave_cuerpo_academico, Descripcion_cuerpo_academico, Fecha_registro_promep, Clave_estado_CA) VALUES ('UASLP-CA-99', 'ESTUDIOS URBANOS', @fecha, 2)",
                             "@fecha", new DateTime(2010, 3, 1));
             Harness.Ejecuta("INSERT INTO ProfesoresxCuerpoAcademico (Clave_cuerpo_academico, rpe_profesor, Fecha_inicio, Clave_participacion) VALUES ('UASLP-CA-99', @rpe, @inicio, 1)",

@@ -1,6 +1,9 @@
 using System;
 using System.ComponentModel;
 using System.Data;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -10,8 +13,8 @@ namespace Capturas_Profesores.Tests
 {
     /// <summary>
     /// The jobs completed by InitializeComponentPart14 (the Capítulos and Compilaciones tabs) and by the
-    /// program's own dialog FormEditaProfesoresXcuerpoAcademico, each run from the program's start as a
-    /// user of a group allowed to.
+    /// program's own dialogs FormEditaProfesoresXcuerpoAcademico, FormImagenAmpleacion and FormAyuda, each
+    /// run from the program's start as a user of a group allowed to.
     /// </summary>
     public class FormularioTests
     {
@@ -44,6 +47,13 @@ namespace Capturas_Profesores.Tests
         }
 
         static void Escribe(object forma, string caja, string texto) => Harness.Campo<TextBox>(forma, caja).Text = texto;
+
+        /// <summary>A click on a link label, through its LinkClicked wiring.</summary>
+        static void ClicLiga(LinkLabel l)
+        {
+            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(l, new object[] { new LinkLabelLinkClickedEventArgs(l.Links[0]) });
+            Harness.Bombea(100);
+        }
 
         static void Elige(object forma, string combo, string texto)
         {
@@ -179,6 +189,73 @@ namespace Capturas_Profesores.Tests
                 Harness.Espera(() => miembros.Rows.Count > 0, que: "los miembros del cuerpo académico");
                 Assert.Contains("(" + rpe + ")", miembros.Rows[0].Cells[0].Value.ToString());
                 Assert.Equal("RESPONSABLE", miembros.Rows[0].Cells[1].Value);
+                forma.Close();
+            }
+        }
+        [Fact]
+        public void AmpliaElDocumentoProbatorioDeUnaCompilacion()
+        {
+            decimal rpe = Profesor(5303, "EDGAR", "SALAS");
+            byte[] jpg;
+            using (Bitmap b = new Bitmap(60, 80))
+            using (MemoryStream m = new MemoryStream())
+            {
+                using (Graphics g = Graphics.FromImage(b)) g.Clear(Color.SteelBlue);
+                b.Save(m, ImageFormat.Jpeg);
+                jpg = m.ToArray();
+            }
+            Harness.Ejecuta("INSERT INTO Profesores_TrabajosPublicaciones (titulo_trabajo, num_paginas, num_edicion, tiraje, num_alumnos_participantes, clave_programa_alumnos) " +
+                            "VALUES ('MEMORIAS DEL COLOQUIO', 80, 1, 100, 0, 'M')");
+            long id = Convert.ToInt64(Harness.Consulta("SELECT MAX(id_trabajo_publicacion) AS id FROM Profesores_TrabajosPublicaciones").Rows[0]["id"]);
+            Harness.Ejecuta("INSERT INTO Profesores_Compilaciones (rpe_profesor, id_trabajo_publicacion, idioma, documento_probatorio) VALUES (@rpe, @id, 'INGLES', @doc)",
+                            "@rpe", rpe, "@id", id, "@doc", jpg);
+            Size vista = Size.Empty;
+            PictureBoxSizeMode modo = PictureBoxSizeMode.Normal;
+            using (Dialogos dialogos = new Dialogos().Responde<FormImagenAmpleacion>(f =>
+            {
+                PictureBox imagen = f.Controls.OfType<PictureBox>().Single();
+                vista = imagen.Image.Size;
+                modo = imagen.SizeMode;
+                f.Close();
+            }))
+            {
+                FormSIAA_Profesores forma = AbreEnProfesor(dialogos, rpe, "COMPUTO-MAESTROS");
+                Pestana(forma, "tabControlPROFESORES", "Publicaciones");
+                Pestana(forma, "tabControlPUBLICACIONES", "Compilaciones");
+                LinkLabel ampliar = Harness.Campo<LinkLabel>(forma, "linkLabelAmpliarDP_Compilacion");
+                Harness.Espera(() => ampliar.Visible, que: "el documento probatorio de la compilación");
+
+                ClicLiga(ampliar);
+                Harness.Espera(() => dialogos.Vistos.Contains("FormImagenAmpleacion"), que: "la imagen ampliada");
+                Harness.Bombea(200);
+                Assert.Equal(new Size(60, 80), vista);
+                Assert.Equal(PictureBoxSizeMode.Zoom, modo);
+                forma.Close();
+            }
+        }
+
+        [Fact]
+        public void MuestraLaAyudaDeLosCuerposAcademicos()
+        {
+            decimal rpe = Profesor(5304, "RUTH", "CANO");
+            string ayuda = "";
+            using (Dialogos dialogos = new Dialogos().Responde<FormAyuda>(f =>
+            {
+                ayuda = f.Controls.OfType<TextBox>().Select(t => t.Text).Aggregate((a, b) => a + b);
+                Harness.Clic(f, "buttonCerrar");
+            }))
+            {
+                FormSIAA_Profesores forma = AbreEnProfesor(dialogos, rpe, "COMPUTO-MAESTROS");
+                Pestana(forma, "tabControlPROFESORES", "Investigación");
+                Pestana(forma, "tabControlInvestigaciones", "Cuerpos Académicos");
+                LinkLabel liga = Harness.Campo<LinkLabel>(forma, "linkLabelAyuda");
+                Harness.Espera(() => liga.Visible, que: "la liga de ayuda");
+
+                ClicLiga(liga);
+                Harness.Espera(() => dialogos.Vistos.Contains("FormAyuda"), que: "la ayuda");
+                Harness.Bombea(200);
+                Assert.Contains("DOBLE CLIC", ayuda);
+                Assert.Contains("LGAC", ayuda);
                 forma.Close();
             }
         }
