@@ -192,6 +192,7 @@ namespace Capturas_Profesores.Tests
                 forma.Close();
             }
         }
+
         [Fact]
         public void AmpliaElDocumentoProbatorioDeUnaCompilacion()
         {
@@ -223,7 +224,13 @@ namespace Capturas_Profesores.Tests
                 Pestana(forma, "tabControlPROFESORES", "Publicaciones");
                 Pestana(forma, "tabControlPUBLICACIONES", "Compilaciones");
                 LinkLabel ampliar = Harness.Campo<LinkLabel>(forma, "linkLabelAmpliarDP_Compilacion");
-                Harness.Espera(() => ampliar.Visible, que: "el documento probatorio de la compilación");
+                PictureBox documento = Harness.Campo<PictureBox>(forma, "pictureBoxDP_Compilacion");
+                // The user clicks the compilation in the list: Mono's grid, when first shown, moves its
+                // current cell and the tab clears the detail; the click shows the record again.
+                DataGridView compilaciones = Harness.Campo<DataGridView>(forma, "dataGridViewCompi");
+                typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(compilaciones, new object[] { new DataGridViewCellEventArgs(0, 0) });
+                Harness.Espera(() => ampliar.Visible && documento.Image.Size == new Size(60, 80), que: "el documento probatorio de la compilación");
 
                 ClicLiga(ampliar);
                 Harness.Espera(() => dialogos.Vistos.Contains("FormImagenAmpleacion"), que: "la imagen ampliada");
