@@ -17,61 +17,16 @@ namespace Capturas_Profesores.Tests
     /// </summary>
     public class DatosParticularesTests
     {
-        /// <summary>A professor as the general-data job leaves him, with his faculty data.</summary>
-        static decimal Profesor(decimal rpe, string nombre, string paterno)
-        {
-            Harness.Ejecuta("INSERT INTO Profesores (rpe_profesor, nombre, apellido_paterno, apellido_materno, sexo, horas_periodo1, horas_periodo2, clave_entidad, clave_subentidad, abreviatura) " +
-                            "VALUES (@rpe, @nombre, @paterno, 'RUIZ', 'F', 20, 20, '10', '001', 'DRA.')", "@rpe", rpe, "@nombre", nombre, "@paterno", paterno);
-            Harness.Ejecuta("INSERT INTO ProfesoresDatosFacultad (rpe_profesor, clave_estado_profesor, clave_nombramiento, clave_categoria, clave_percepcion, clave_nivel) " +
-                            "VALUES (@rpe, 1, 1, 'AUX', 1, 1)", "@rpe", rpe);
-            return rpe;
-        }
-
-        /// <summary>Starts the program, picks the professor in the search dialog as a user would, and waits for his record.</summary>
-        static FormSIAA_Profesores AbreEnProfesor(Dialogos dialogos, decimal rpe, string grupo)
-        {
-            dialogos.Responde<BuscaProfesores.FormBuscaProfesores>(f =>
-            {
-                Harness.Campo<TextBox>(f, "textBoxBusqueda").Text = rpe.ToString();
-                Harness.Clic(f, "buttonAceptar");
-            });
-            FormSIAA_Profesores forma = Harness.AbrePrograma(dialogos, grupo);
-            Harness.Espera(() => Harness.Campo<decimal>(forma, "RPE_PROFESOR") == rpe, que: "la carga del profesor");
-            return forma;
-        }
-
-        static void Pestana(FormSIAA_Profesores forma, string control, string texto)
-        {
-            TabControl tab = Harness.Campo<TabControl>(forma, control);
-            tab.SelectedIndex = tab.TabPages.Cast<TabPage>().ToList().FindIndex(t => t.Text == texto);
-            Harness.Bombea(200);
-        }
-
-        /// <summary>A click on a link label, through its LinkClicked wiring.</summary>
-        static void ClicLiga(FormSIAA_Profesores forma, string liga)
-        {
-            LinkLabel l = Harness.Campo<LinkLabel>(forma, liga);
-            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(l, new object[] { new LinkLabelLinkClickedEventArgs(l.Links[0]) });
-            Harness.Bombea(100);
-        }
-
-        static void Elige(FormSIAA_Profesores forma, string combo, string texto)
-        {
-            ComboBox c = Harness.Campo<ComboBox>(forma, combo);
-            c.SelectedIndex = c.FindStringExact(texto);
-            Harness.Bombea(50);
-        }
-
         static string Texto(FormSIAA_Profesores forma, string caja) => Harness.Campo<TextBox>(forma, caja).Text;
 
         [Fact]
         public void CreaYModificaLosDatosParticulares()
         {
-            decimal rpe = Profesor(6101, "ANA", "TORRES");
+            decimal rpe = Harness.NuevoProfesor(6101, "ANA", "TORRES", abreviatura: "DRA.");
             using (Dialogos dialogos = new Dialogos())
             {
-                FormSIAA_Profesores forma = AbreEnProfesor(dialogos, rpe, "ApoyoDocentes");
-                Pestana(forma, "tabControlPROFESORES", "D. Particulares");
+                FormSIAA_Profesores forma = Harness.AbreEnProfesor(dialogos, rpe, "ApoyoDocentes");
+                Harness.Pestana(forma, "tabControlPROFESORES", "D. Particulares");
                 Harness.Espera(() => Harness.Campo<Button>(forma, "buttonNuevoDP").Visible, que: "el botón Nuevo de datos particulares");
 
                 Harness.Clic(forma, "buttonNuevoDP");
@@ -79,8 +34,8 @@ namespace Capturas_Profesores.Tests
                 Harness.Campo<TextBox>(forma, "textBoxCURP").Text = "TORA800520MSPRRN01";
                 Harness.Campo<TextBox>(forma, "textBoxCorreoPersonal").Text = "ana@example.org";
                 Harness.Campo<TextBox>(forma, "textBoxFechaNacimiento").Text = "20/05/1980";
-                Elige(forma, "comboBoxEstadoDomicilio", "SAN LUIS POTOSÍ");
-                Elige(forma, "comboBoxMunicipioDomicilio", "SOLEDAD DE GRACIANO SÁNCHEZ");
+                Harness.Elige(forma, "comboBoxEstadoDomicilio", "SAN LUIS POTOSÍ");
+                Harness.Elige(forma, "comboBoxMunicipioDomicilio", "SOLEDAD DE GRACIANO SÁNCHEZ");
                 Harness.Clic(forma, "buttonGuardarDP");
 
                 Assert.Contains(dialogos.Vistos, v => v.StartsWith("GUARDADO"));
@@ -100,8 +55,8 @@ namespace Capturas_Profesores.Tests
                 Assert.False(Harness.Campo<TextBox>(forma, "textBoxDireccion").ReadOnly);
                 Assert.Equal("SOLEDAD DE GRACIANO SÁNCHEZ", Harness.Campo<ComboBox>(forma, "comboBoxMunicipioDomicilio").Text);
                 Harness.Campo<TextBox>(forma, "textBoxTelefono").Text = "4441234567";
-                Elige(forma, "comboBoxEstadoDomicilio", "JALISCO");
-                Elige(forma, "comboBoxMunicipioDomicilio", "ZAPOPAN");
+                Harness.Elige(forma, "comboBoxEstadoDomicilio", "JALISCO");
+                Harness.Elige(forma, "comboBoxMunicipioDomicilio", "ZAPOPAN");
                 Harness.Clic(forma, "buttonGuardarDP");
 
                 fila = Harness.Consulta("SELECT direccion, clave_edo, clave_municipio, telefono, fecha_nacimiento FROM ProfesoresDatosParticulares WHERE rpe_profesor = @rpe", "@rpe", rpe);
@@ -119,7 +74,7 @@ namespace Capturas_Profesores.Tests
         [Fact]
         public void ActualizaYQuitaLaFoto()
         {
-            decimal rpe = Profesor(6102, "LUIS", "MORA");
+            decimal rpe = Harness.NuevoProfesor(6102, "LUIS", "MORA");
             string jpg = Path.Combine(Path.GetTempPath(), "foto_" + rpe + ".jpg");
             using (Bitmap b = new Bitmap(24, 32))
             {
@@ -128,7 +83,7 @@ namespace Capturas_Profesores.Tests
             }
             using (Dialogos dialogos = new Dialogos())
             {
-                FormSIAA_Profesores forma = AbreEnProfesor(dialogos, rpe, "COMPUTO-MAESTROS");
+                FormSIAA_Profesores forma = Harness.AbreEnProfesor(dialogos, rpe, "COMPUTO-MAESTROS");
                 // The file dialog is answered as a user would: the file name typed, then "Open".
                 dialogos.RespondeMensaje("", null).Responde<Form>(f =>
                 {
@@ -142,7 +97,7 @@ namespace Capturas_Profesores.Tests
                 Harness.Espera(() => Harness.Campo<Button>(forma, "buttonModificarDG").Visible, que: "los datos generales");
 
                 Harness.Clic(forma, "buttonModificarDG");
-                ClicLiga(forma, "linkLabelActualizaFoto");
+                Harness.ClicLiga(Harness.Campo<LinkLabel>(forma, "linkLabelActualizaFoto"));
                 Harness.Espera(() => foto.Image != sinFoto.Image, que: "la foto elegida en pantalla");
                 Harness.Clic(forma, "buttonGuardarDG");
 
@@ -153,7 +108,7 @@ namespace Capturas_Profesores.Tests
                 Assert.Equal(32, foto.Image.Height);
 
                 Harness.Clic(forma, "buttonModificarDG");
-                ClicLiga(forma, "linkLabelQuitaFoto");
+                Harness.ClicLiga(Harness.Campo<LinkLabel>(forma, "linkLabelQuitaFoto"));
                 Harness.Clic(forma, "buttonGuardarDG");
 
                 Assert.Equal(0, Harness.Consulta("SELECT fotografia FROM FotoProfesor WHERE rpe_profesor = @rpe", "@rpe", rpe).Rows.Count);
@@ -166,13 +121,13 @@ namespace Capturas_Profesores.Tests
         [Fact]
         public void MuestraElPermisoActualEnDatosGenerales()
         {
-            decimal rpe = Profesor(6103, "EVA", "SOTO");
+            decimal rpe = Harness.NuevoProfesor(6103, "EVA", "SOTO");
             Harness.Ejecuta("INSERT INTO ProfesoresxPermisos (rpe_profesor, tipo_permiso, motivo, horas, fecha_inicio, fecha_termino, clave_estado_profesor, justificacion) " +
                             "VALUES (@rpe, 'LICENCIA CON GOCE', 'ESTUDIOS DE POSGRADO', 20, @inicio, @fin, 2, 'BECA')",
                             "@rpe", rpe, "@inicio", DateTime.Today.AddDays(-10), "@fin", DateTime.Today.AddDays(10));
             using (Dialogos dialogos = new Dialogos())
             {
-                FormSIAA_Profesores forma = AbreEnProfesor(dialogos, rpe, "COMPUTO-MAESTROS");
+                FormSIAA_Profesores forma = Harness.AbreEnProfesor(dialogos, rpe, "COMPUTO-MAESTROS");
                 Harness.Espera(() => Harness.Campo<Panel>(forma, "panelInfoPermisos").Visible, que: "el permiso actual");
 
                 Assert.Equal("LICENCIA CON GOCE", Harness.Campo<Label>(forma, "labelTipoPermiso_PA").Text);
@@ -186,7 +141,7 @@ namespace Capturas_Profesores.Tests
         [Fact]
         public void MuestraLosEstudiosConSusDocumentosProbatorios()
         {
-            decimal rpe = Profesor(6104, "RAUL", "VEGA");
+            decimal rpe = Harness.NuevoProfesor(6104, "RAUL", "VEGA");
             Harness.Ejecuta("INSERT INTO ProfesoresDatosAcademicos (rpe_profesor, clave_estado_estudios, clave_origen_ies, clave_origen_des, clave_tipo_estudio, fecha_inicio_estudios, fecha_titulacion) " +
                             "VALUES (@rpe, 'TI', 1, 1, 1, @inicio, @titulo)", "@rpe", rpe, "@inicio", new DateTime(1998, 8, 15), "@titulo", new DateTime(2003, 6, 30));
             long id = Convert.ToInt64(Harness.Consulta("SELECT id FROM ProfesoresDatosAcademicos WHERE rpe_profesor = @rpe", "@rpe", rpe).Rows[0]["id"]);
@@ -194,8 +149,8 @@ namespace Capturas_Profesores.Tests
                             "@id", id, "@rpe", rpe, "@pdf", System.Text.Encoding.ASCII.GetBytes("%PDF-1.4\n%%EOF\n"));
             using (Dialogos dialogos = new Dialogos())
             {
-                FormSIAA_Profesores forma = AbreEnProfesor(dialogos, rpe, "ApoyoDocentes");
-                Pestana(forma, "tabControlPROFESORES", "D. Académicos");
+                FormSIAA_Profesores forma = Harness.AbreEnProfesor(dialogos, rpe, "ApoyoDocentes");
+                Harness.Pestana(forma, "tabControlPROFESORES", "D. Académicos");
                 DataGridView estudios = Harness.Campo<DataGridView>(forma, "dataGridViewEstudiosAcademicos");
                 Harness.Espera(() => estudios.Rows.Count == 2, que: "la lista de estudios");
 
@@ -216,16 +171,16 @@ namespace Capturas_Profesores.Tests
         [Fact]
         public void MuestraLosCuerposAcademicosDelProfesor()
         {
-            decimal rpe = Profesor(6105, "IRMA", "LEON");
+            decimal rpe = Harness.NuevoProfesor(6105, "IRMA", "LEON");
             Harness.Ejecuta("INSERT INTO CuerposAcademicos (Clave_cuerpo_academico, Descripcion_cuerpo_academico, Fecha_registro_promep, Clave_estado_CA) VALUES ('UASLP-CA-99', 'ESTUDIOS URBANOS', @fecha, 2)",
                             "@fecha", new DateTime(2010, 3, 1));
             Harness.Ejecuta("INSERT INTO ProfesoresxCuerpoAcademico (Clave_cuerpo_academico, rpe_profesor, Fecha_inicio, Clave_participacion) VALUES ('UASLP-CA-99', @rpe, @inicio, 1)",
                             "@rpe", rpe, "@inicio", new DateTime(2010, 3, 1));
             using (Dialogos dialogos = new Dialogos())
             {
-                FormSIAA_Profesores forma = AbreEnProfesor(dialogos, rpe, "ApoyoDocentes");
-                Pestana(forma, "tabControlPROFESORES", "Investigación");
-                Pestana(forma, "tabControlInvestigaciones", "Cuerpos Académicos");
+                FormSIAA_Profesores forma = Harness.AbreEnProfesor(dialogos, rpe, "ApoyoDocentes");
+                Harness.Pestana(forma, "tabControlPROFESORES", "Investigación");
+                Harness.Pestana(forma, "tabControlInvestigaciones", "Cuerpos Académicos");
                 DataGridView cuerpos = Harness.Campo<DataGridView>(forma, "dataGridViewCuerposAcademicos");
                 Harness.Espera(() => cuerpos.Rows.Count > 0 && "UASLP-CA-99".Equals(cuerpos.Rows[0].Cells[0].Value), que: "la lista de cuerpos académicos");
 

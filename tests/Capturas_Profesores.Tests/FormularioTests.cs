@@ -18,49 +18,7 @@ namespace Capturas_Profesores.Tests
     /// </summary>
     public class FormularioTests
     {
-        static decimal Profesor(decimal rpe, string nombre, string paterno)
-        {
-            Harness.Ejecuta("INSERT INTO Profesores (rpe_profesor, nombre, apellido_paterno, apellido_materno, sexo, horas_periodo1, horas_periodo2, clave_entidad, clave_subentidad) " +
-                            "VALUES (@rpe, @nombre, @paterno, 'RUIZ', 'F', 20, 20, '10', '001')", "@rpe", rpe, "@nombre", nombre, "@paterno", paterno);
-            Harness.Ejecuta("INSERT INTO ProfesoresDatosFacultad (rpe_profesor, clave_estado_profesor, clave_nombramiento, clave_categoria, clave_percepcion, clave_nivel) " +
-                            "VALUES (@rpe, 1, 1, 'AUX', 1, 1)", "@rpe", rpe);
-            return rpe;
-        }
-
-        static FormSIAA_Profesores AbreEnProfesor(Dialogos dialogos, decimal rpe, string grupo)
-        {
-            dialogos.Responde<BuscaProfesores.FormBuscaProfesores>(f =>
-            {
-                Harness.Campo<TextBox>(f, "textBoxBusqueda").Text = rpe.ToString();
-                Harness.Clic(f, "buttonAceptar");
-            });
-            FormSIAA_Profesores forma = Harness.AbrePrograma(dialogos, grupo);
-            Harness.Espera(() => Harness.Campo<decimal>(forma, "RPE_PROFESOR") == rpe, que: "la carga del profesor");
-            return forma;
-        }
-
-        static void Pestana(FormSIAA_Profesores forma, string control, string texto)
-        {
-            TabControl tab = Harness.Campo<TabControl>(forma, control);
-            tab.SelectedIndex = tab.TabPages.Cast<TabPage>().ToList().FindIndex(t => t.Text == texto);
-            Harness.Bombea(200);
-        }
-
         static void Escribe(object forma, string caja, string texto) => Harness.Campo<TextBox>(forma, caja).Text = texto;
-
-        /// <summary>A click on a link label, through its LinkClicked wiring.</summary>
-        static void ClicLiga(LinkLabel l)
-        {
-            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(l, new object[] { new LinkLabelLinkClickedEventArgs(l.Links[0]) });
-            Harness.Bombea(100);
-        }
-
-        static void Elige(object forma, string combo, string texto)
-        {
-            ComboBox c = Harness.Campo<ComboBox>(forma, combo);
-            c.SelectedIndex = c.FindStringExact(texto);
-            Harness.Bombea(50);
-        }
 
         /// <summary>
         /// The grid's CellDoubleClick as WinForms raises it for a double click on a row header (column -1);
@@ -77,12 +35,12 @@ namespace Capturas_Profesores.Tests
         [Fact]
         public void AgregaUnCapituloYUnaCompilacion()
         {
-            decimal rpe = Profesor(5301, "SARA", "NUNEZ");
+            decimal rpe = Harness.NuevoProfesor(5301, "SARA", "NUNEZ");
             using (Dialogos dialogos = new Dialogos())
             {
-                FormSIAA_Profesores forma = AbreEnProfesor(dialogos, rpe, "COMPUTO-MAESTROS");
-                Pestana(forma, "tabControlPROFESORES", "Publicaciones");
-                Pestana(forma, "tabControlPUBLICACIONES", "Capítulos");
+                FormSIAA_Profesores forma = Harness.AbreEnProfesor(dialogos, rpe, "COMPUTO-MAESTROS");
+                Harness.Pestana(forma, "tabControlPROFESORES", "Publicaciones");
+                Harness.Pestana(forma, "tabControlPUBLICACIONES", "Capítulos");
                 Harness.Espera(() => Harness.Campo<Panel>(forma, "panelCAPITULOS").Visible, que: "los botones de capítulos");
 
                 Harness.Clic(forma, "buttonAgregarCap");
@@ -98,7 +56,7 @@ namespace Capturas_Profesores.Tests
                 Escribe(forma, "textBoxISBNCap", "9786070000001");
                 Escribe(forma, "textBoxAutoresCap", "SARA NUNEZ");
                 Escribe(forma, "textBoxNumAlumnosCap", "2");
-                Elige(forma, "comboBoxProgAlusCap", "DOCTORADO");
+                Harness.Elige(forma, "comboBoxProgAlusCap", "DOCTORADO");
                 Harness.Clic(forma, "buttonGuardarCap");
 
                 DataTable fila = Harness.Consulta("SELECT C.titulo_capitulo, C.pagina_inicio, C.pagina_fin, T.titulo_trabajo, T.isbn, T.clave_programa_alumnos, T.fecha_publicacion " +
@@ -118,7 +76,7 @@ namespace Capturas_Profesores.Tests
                 Assert.Equal("DOCTORADO", Harness.Campo<TextBox>(forma, "textBoxProgAlusCap").Text);
                 Assert.True(Harness.Campo<Button>(forma, "buttonModificarCap").Visible);
 
-                Pestana(forma, "tabControlPUBLICACIONES", "Compilaciones");
+                Harness.Pestana(forma, "tabControlPUBLICACIONES", "Compilaciones");
                 Harness.Clic(forma, "buttonAgregarCompi");
                 Escribe(forma, "textBoxTituloCompi", "Antologia de arquitectura");
                 Escribe(forma, "textBoxEditorialCompi", "Editorial Universitaria");
@@ -152,7 +110,7 @@ namespace Capturas_Profesores.Tests
         [Fact]
         public void AgregaAlProfesorAUnCuerpoAcademicoNuevo()
         {
-            decimal rpe = Profesor(5302, "OMAR", "RIOS");
+            decimal rpe = Harness.NuevoProfesor(5302, "OMAR", "RIOS");
             using (Dialogos dialogos = new Dialogos())
             {
                 dialogos.Responde<FormEditaCuerpoAcademico>(f =>
@@ -165,12 +123,12 @@ namespace Capturas_Profesores.Tests
                 dialogos.Responde<FormEditaProfesoresXcuerpoAcademico>(f =>
                 {
                     Escribe(f, "textBoxFechaInicio", "10/01/2022");
-                    Elige(f, "comboBoxParticipacion", "RESPONSABLE");
+                    Harness.Elige(f, "comboBoxParticipacion", "RESPONSABLE");
                     Harness.Clic(f, "buttonGuardar");
                 });
-                FormSIAA_Profesores forma = AbreEnProfesor(dialogos, rpe, "COMPUTO-MAESTROS");
-                Pestana(forma, "tabControlPROFESORES", "Investigación");
-                Pestana(forma, "tabControlInvestigaciones", "Cuerpos Académicos");
+                FormSIAA_Profesores forma = Harness.AbreEnProfesor(dialogos, rpe, "COMPUTO-MAESTROS");
+                Harness.Pestana(forma, "tabControlPROFESORES", "Investigación");
+                Harness.Pestana(forma, "tabControlInvestigaciones", "Cuerpos Académicos");
                 DataGridView cuerpos = Harness.Campo<DataGridView>(forma, "dataGridViewCuerposAcademicos");
                 Harness.Espera(() => cuerpos.Rows.Count == 1, que: "la lista de cuerpos académicos con su renglón para agregar");
 
@@ -196,7 +154,7 @@ namespace Capturas_Profesores.Tests
         [Fact]
         public void AmpliaElDocumentoProbatorioDeUnaCompilacion()
         {
-            decimal rpe = Profesor(5303, "EDGAR", "SALAS");
+            decimal rpe = Harness.NuevoProfesor(5303, "EDGAR", "SALAS");
             byte[] jpg;
             using (Bitmap b = new Bitmap(60, 80))
             using (MemoryStream m = new MemoryStream())
@@ -220,9 +178,9 @@ namespace Capturas_Profesores.Tests
                 f.Close();
             }))
             {
-                FormSIAA_Profesores forma = AbreEnProfesor(dialogos, rpe, "COMPUTO-MAESTROS");
-                Pestana(forma, "tabControlPROFESORES", "Publicaciones");
-                Pestana(forma, "tabControlPUBLICACIONES", "Compilaciones");
+                FormSIAA_Profesores forma = Harness.AbreEnProfesor(dialogos, rpe, "COMPUTO-MAESTROS");
+                Harness.Pestana(forma, "tabControlPROFESORES", "Publicaciones");
+                Harness.Pestana(forma, "tabControlPUBLICACIONES", "Compilaciones");
                 LinkLabel ampliar = Harness.Campo<LinkLabel>(forma, "linkLabelAmpliarDP_Compilacion");
                 PictureBox documento = Harness.Campo<PictureBox>(forma, "pictureBoxDP_Compilacion");
                 // The user clicks the compilation in the list: Mono's grid, when first shown, moves its
@@ -232,7 +190,7 @@ namespace Capturas_Profesores.Tests
                     .Invoke(compilaciones, new object[] { new DataGridViewCellEventArgs(0, 0) });
                 Harness.Espera(() => ampliar.Visible && documento.Image.Size == new Size(60, 80), que: "el documento probatorio de la compilación");
 
-                ClicLiga(ampliar);
+                Harness.ClicLiga(ampliar);
                 Harness.Espera(() => dialogos.Vistos.Contains("FormImagenAmpleacion"), que: "la imagen ampliada");
                 Harness.Bombea(200);
                 Assert.Equal(new Size(60, 80), vista);
@@ -244,7 +202,7 @@ namespace Capturas_Profesores.Tests
         [Fact]
         public void MuestraLaAyudaDeLosCuerposAcademicos()
         {
-            decimal rpe = Profesor(5304, "RUTH", "CANO");
+            decimal rpe = Harness.NuevoProfesor(5304, "RUTH", "CANO");
             string ayuda = "";
             using (Dialogos dialogos = new Dialogos().Responde<FormAyuda>(f =>
             {
@@ -252,13 +210,13 @@ namespace Capturas_Profesores.Tests
                 Harness.Clic(f, "buttonCerrar");
             }))
             {
-                FormSIAA_Profesores forma = AbreEnProfesor(dialogos, rpe, "COMPUTO-MAESTROS");
-                Pestana(forma, "tabControlPROFESORES", "Investigación");
-                Pestana(forma, "tabControlInvestigaciones", "Cuerpos Académicos");
+                FormSIAA_Profesores forma = Harness.AbreEnProfesor(dialogos, rpe, "COMPUTO-MAESTROS");
+                Harness.Pestana(forma, "tabControlPROFESORES", "Investigación");
+                Harness.Pestana(forma, "tabControlInvestigaciones", "Cuerpos Académicos");
                 LinkLabel liga = Harness.Campo<LinkLabel>(forma, "linkLabelAyuda");
                 Harness.Espera(() => liga.Visible, que: "la liga de ayuda");
 
-                ClicLiga(liga);
+                Harness.ClicLiga(liga);
                 Harness.Espera(() => dialogos.Vistos.Contains("FormAyuda"), que: "la ayuda");
                 Harness.Bombea(200);
                 Assert.Contains("DOBLE CLIC", ayuda);

@@ -143,11 +143,45 @@ namespace Capturas_Profesores.Tests
             return forma;
         }
 
-        /// <summary>Inserts a professor directly into the database, as the general-data job would leave him.</summary>
-        public static decimal NuevoProfesor(decimal rpe, string nombre = "JUAN", string paterno = "PEREZ", string materno = "LOPEZ")
+        /// <summary>Starts the program, picks the professor in the search dialog as a user would, and waits for his record.</summary>
+        public static FormSIAA_Profesores AbreEnProfesor(Dialogos dialogos, decimal rpe, string grupo)
         {
-            Ejecuta("INSERT INTO Profesores (rpe_profesor, nombre, apellido_paterno, apellido_materno, sexo, horas_periodo1, horas_periodo2, clave_entidad, clave_subentidad) "
-                + "VALUES (@rpe, @nombre, @paterno, @materno, 'M', 0, 0, '10', '000')", "@rpe", rpe, "@nombre", nombre, "@paterno", paterno, "@materno", materno);
+            dialogos.Responde<BuscaProfesores.FormBuscaProfesores>(f =>
+            {
+                Campo<TextBox>(f, "textBoxBusqueda").Text = rpe.ToString();
+                Clic(f, "buttonAceptar");
+            });
+            FormSIAA_Profesores forma = AbrePrograma(dialogos, grupo);
+            Espera(() => Campo<decimal>(forma, "RPE_PROFESOR") == rpe, que: "la carga del profesor");
+            return forma;
+        }
+
+        public static void Pestana(FormSIAA_Profesores forma, string control, string texto)
+        {
+            TabControl tab = Campo<TabControl>(forma, control);
+            tab.SelectedIndex = tab.TabPages.Cast<TabPage>().ToList().FindIndex(t => t.Text == texto);
+            Bombea(200);
+        }
+
+        /// <summary>A click on a link label, through its LinkClicked wiring.</summary>
+        public static void ClicLiga(LinkLabel l)
+        {
+            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(l, new object[] { new LinkLabelLinkClickedEventArgs(l.Links[0]) });
+            Bombea(100);
+        }
+
+        public static void Elige(object forma, string combo, string texto)
+        {
+            ComboBox c = Campo<ComboBox>(forma, combo);
+            c.SelectedIndex = c.FindStringExact(texto);
+            Bombea(50);
+        }
+
+        /// <summary>Inserts a professor directly into the database, as the general-data job would leave him.</summary>
+        public static decimal NuevoProfesor(decimal rpe, string nombre = "JUAN", string paterno = "PEREZ", string materno = "RUIZ", string abreviatura = null)
+        {
+            Ejecuta("INSERT INTO Profesores (rpe_profesor, nombre, apellido_paterno, apellido_materno, sexo, horas_periodo1, horas_periodo2, clave_entidad, clave_subentidad, abreviatura) "
+                + "VALUES (@rpe, @nombre, @paterno, @materno, 'F', 20, 20, '10', '001', @abreviatura)", "@rpe", rpe, "@nombre", nombre, "@paterno", paterno, "@materno", materno, "@abreviatura", abreviatura);
             Ejecuta("INSERT INTO ProfesoresDatosFacultad (rpe_profesor, clave_estado_profesor, clave_nombramiento, clave_categoria, clave_percepcion, clave_nivel, fecha_ingreso) "
                 + "VALUES (@rpe, 1, 1, 'AUX', 1, 1, GETDATE())", "@rpe", rpe);
             return rpe;
