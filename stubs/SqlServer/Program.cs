@@ -768,7 +768,7 @@ static class Param
     // character column), again with every value as untyped text (mode 2).
     public static NpgsqlParameter Pg(object v, int mode)
     {
-        if (v == null) return new NpgsqlParameter { Value = DBNull.Value, NpgsqlDbType = mode == 1 ? NpgsqlDbType.Text : NpgsqlDbType.Unknown };
+        if (v == null) return new NpgsqlParameter { Value = DBNull.Value, NpgsqlDbType = mode == 1 ? NpgsqlDbType.Citext : NpgsqlDbType.Unknown };
         if (v is byte[] b) return new NpgsqlParameter { Value = b, NpgsqlDbType = NpgsqlDbType.Bytea };
         if (mode == 1 || mode == 0 && v is not string)
             return v switch
@@ -783,7 +783,7 @@ static class Param
                 double x => new NpgsqlParameter { Value = x, NpgsqlDbType = NpgsqlDbType.Double },
                 DateTime x => new NpgsqlParameter { Value = x, NpgsqlDbType = NpgsqlDbType.Timestamp },
                 TimeSpan x => new NpgsqlParameter { Value = x, NpgsqlDbType = NpgsqlDbType.Time },
-                _ => new NpgsqlParameter { Value = v.ToString(), NpgsqlDbType = NpgsqlDbType.Text },
+                _ => new NpgsqlParameter { Value = v.ToString(), NpgsqlDbType = NpgsqlDbType.Citext },
             };
         string s = v switch
         {
