@@ -22,6 +22,27 @@ namespace Capturas_Profesores.Tests
         }
 
         [Fact]
+        public void LosCreditosDelGrupoQuitanPestanasYVistas()
+        {
+            using (Dialogos dialogos = new Dialogos().Responde<BuscaProfesores.FormBuscaProfesores>(f => f.Close()))
+            {
+                FormSIAA_Profesores consulta = Harness.AbrePrograma(dialogos, "ConsultaProfesores");
+                Harness.Espera(() => dialogos.Vistos.Contains("FormBuscaProfesores"), que: "el diálogo de búsqueda de profesores");
+                string[] pestanas = Pestanas(consulta);
+                Assert.Contains("Historial", pestanas);
+                Assert.DoesNotContain("D. Generales", pestanas);
+                Assert.DoesNotContain("D. Particulares", pestanas);
+                Assert.DoesNotContain("Prog. Exámenes", pestanas);
+                consulta.Close();
+
+                FormSIAA_Profesores coordinador = Harness.AbrePrograma(dialogos, "Coordinadores-Licenciatura");
+                Assert.Equal(new object[] { "Horario", "Faltas" }, Harness.Campo<ComboBox>(coordinador, "comboBoxTipoVistaNombramiento").Items.Cast<object>().ToArray());
+                Assert.DoesNotContain("D. Particulares", Pestanas(coordinador));
+                coordinador.Close();
+            }
+        }
+
+        [Fact]
         public void LaEntradaDirectaAbreElFormularioEnElProfesorDado()
         {
             decimal rpe = Harness.NuevoProfesor(4321, "MARIA", "GOMEZ", "RUIZ");
