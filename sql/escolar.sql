@@ -688,7 +688,8 @@ INSERT INTO EstadosProfesores (clave_estado_profesor, nombre) VALUES
     (1, 'ACTIVO'),
     (2, 'LICENCIA'),
     (3, 'AÑO SABÁTICO'),
-    (4, 'BAJA'),
+    (4, 'CONFIRMACIÓN'),
+    (5, 'BAJA'),
     (999, 'CAMBIO DE NOMBRAMIENTO');
 
 INSERT INTO NombramientosProfesores (clave_nombramiento, nombre) VALUES

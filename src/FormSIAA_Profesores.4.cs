@@ -350,7 +350,7 @@ namespace Capturas_Profesores
 				}
 				else return false;
 			}
-			else if (TIPO_ACCION_EJECUTANDOSE == "MODIFICAR")
+			else if (TIPO_ACCION_EJECUTANDOSE == "MODIFICAR" || TIPO_ACCION_EJECUTANDOSE == "ESPERANDO")
 			{
 				if (validaModificaDG())
 				{
@@ -371,11 +371,10 @@ namespace Capturas_Profesores
 					else
 					{
 						aLTA_DG_ProfesoresDatosFacultadTableAdapter.Actualiza(clave_estado_profesor, Convert.ToInt32(NOMBRAMIENTO.Rows[comboBoxNOMBRAMIENTO.SelectedIndex]["clave_nombramiento"].ToString()), CATEGORIA.Rows[comboBoxCATEGORIA.SelectedIndex]["clave_categoria"].ToString(), Convert.ToInt32(PERCEPCION.Rows[comboBoxPERCEPCION.SelectedIndex]["clave_percepcion"].ToString()), Convert.ToInt32(NIVEL.Rows[comboBoxNIVEL.SelectedIndex]["clave_nivel"].ToString()), textBoxOBSERVACIONES.Text, ID_USUARIO_MODIFICA, rpe_profesor);
-						// Dates are written only when their text box holds a value; clearing a
-						// date with the link leaves the stored date untouched.
-						if (textBoxFECHA_INGRESO_JALVIVIO.Text != "") aLTA_DG_ProfesoresDatosFacultadTableAdapter.ActualizaFechaIngresoJALVIVIO(convierteCadenaAFecha(textBoxFECHA_INGRESO_JALVIVIO.Text), ID_USUARIO_MODIFICA, rpe_profesor);
-						if (textBoxFECHA_INGRESO_FACULTAD.Text != "") aLTA_DG_ProfesoresDatosFacultadTableAdapter.ActualizaFechaIngresoFacultad(convierteCadenaAFecha(textBoxFECHA_INGRESO_FACULTAD.Text), ID_USUARIO_MODIFICA, rpe_profesor);
-						if (textBoxFECHA_RETIRO.Text != "") aLTA_DG_ProfesoresDatosFacultadTableAdapter.ActualizaFechaRetiro(convierteCadenaAFecha(textBoxFECHA_RETIRO.Text), ID_USUARIO_MODIFICA, rpe_profesor);
+						// Every date is written: an empty box (a date cleared with its link) writes NULL.
+						aLTA_DG_ProfesoresDatosFacultadTableAdapter.ActualizaFechaIngresoJALVIVIO(textBoxFECHA_INGRESO_JALVIVIO.Text != "" ? convierteCadenaAFecha(textBoxFECHA_INGRESO_JALVIVIO.Text) : (DateTime?)null, ID_USUARIO_MODIFICA, rpe_profesor);
+						aLTA_DG_ProfesoresDatosFacultadTableAdapter.ActualizaFechaIngresoFacultad(textBoxFECHA_INGRESO_FACULTAD.Text != "" ? convierteCadenaAFecha(textBoxFECHA_INGRESO_FACULTAD.Text) : (DateTime?)null, ID_USUARIO_MODIFICA, rpe_profesor);
+						aLTA_DG_ProfesoresDatosFacultadTableAdapter.ActualizaFechaRetiro(textBoxFECHA_RETIRO.Text != "" ? convierteCadenaAFecha(textBoxFECHA_RETIRO.Text) : (DateTime?)null, ID_USUARIO_MODIFICA, rpe_profesor);
 					}
 					// On edit the photo is saved before RPE_PROFESOR is assigned, so it uses the
 					// value already held from loading the record.
@@ -385,8 +384,8 @@ namespace Capturas_Profesores
 				}
 				else return false;
 			}
-			// Reached also when the action is neither NUEVO nor MODIFICAR, so nothing is saved yet
-			// the caller still reports success.
+			// A modification whose estado was changed (ESPERANDO, after verPermisos) is saved as
+			// MODIFICAR above.
 			return true;
 		}
 

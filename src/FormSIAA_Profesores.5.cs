@@ -376,7 +376,7 @@ namespace Capturas_Profesores
                 MANTENERSE_EN = -1;
                 muestraEncabezado(true);
             }
-            else if (TIPO_ACCION_EJECUTANDOSE == "MODIFICAR")
+            else if (TIPO_ACCION_EJECUTANDOSE == "MODIFICAR" || TIPO_ACCION_EJECUTANDOSE == "ESPERANDO")
             {
                 // Modify stays visible after cancelling an edit because a record is still shown,
                 // unlike after cancelling a new entry.
