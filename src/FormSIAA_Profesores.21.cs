@@ -267,8 +267,8 @@ namespace Capturas_Profesores
                     if (tablaCurso.Rows.Count > 0)
                         curso = Convert.ToInt32(tablaCurso.Rows[0]["id_curso"].ToString()) + 1;
                     // The viewer's visibility decides whether a document is stored. The bytes are
-                    // re-read from the path still held by the open-file dialog, not taken from the
-                    // viewer.
+                    // re-read from the path held by the open-file dialog: the file chosen, or the
+                    // temporary file of the stored document that cargaImagenTituloCurso shows.
                     if (this.axAcroPDF_chica_DocumentoProbatorioCursos.Visible)
                     {
                         System.IO.FileStream fs = System.IO.File.OpenRead(openFileDialogActualizaFotoProfesor.FileName);

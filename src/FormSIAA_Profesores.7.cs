@@ -128,6 +128,8 @@ namespace Capturas_Profesores
                                     }
                                     axAcroPDF_chica_DocumentoProbatorioCursos.LoadFile(tmpFile);
                                     axAcroPDF_chica_DocumentoProbatorioCursos.Visible = true;
+                                    // Until another file is chosen, the save reads the stored document back from here.
+                                    openFileDialogActualizaFotoProfesor.FileName = tmpFile;
                                 }
                                 catch
                                 {

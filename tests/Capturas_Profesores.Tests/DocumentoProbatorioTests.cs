@@ -84,6 +84,26 @@ namespace Capturas_Profesores.Tests
                 Assert.True(chica.Visible);
                 forma.Close();
             }
+
+            // In a new start of the program, "Editar" → the hours only → Guardar keeps the course's own document.
+            using (Dialogos dialogos = new Dialogos())
+            {
+                FormSIAA_Profesores forma = Harness.AbreEnProfesor(dialogos, rpe, "COMPUTO-MAESTROS");
+                Harness.Pestana(forma, "tabControlPROFESORES", "D. Académicos");
+                Harness.Pestana(forma, "tabControlTipoEstudio", "Cursos o Eventos");
+                DataGridView cursos = Harness.Campo<DataGridView>(forma, "dgvCursos");
+                Harness.Espera(() => cursos.Rows.Count == 2, que: "la lista de cursos");
+                cursos.Rows[0].Selected = true;
+                Harness.Invoca(forma, "dgvCursos_CellContentClick", cursos, new DataGridViewCellEventArgs(6, 0));
+                Harness.Bombea();
+                Harness.Campo<TextBox>(forma, "txtHorasCursos").Text = "60";
+                Harness.Clic(forma, "btnGuardarCursos");
+
+                DataTable fila = Harness.Consulta("SELECT TotalHoras, DocumentoProbatorio FROM ProfesoresCursos WHERE rpe_profesor = @rpe", "@rpe", rpe);
+                Assert.Equal(60, Convert.ToInt32(fila.Rows[0]["TotalHoras"]));
+                Assert.Equal(contenido, (byte[])fila.Rows[0]["DocumentoProbatorio"]);
+                forma.Close();
+            }
             Directory.Delete(carpeta, true);
         }
     }
