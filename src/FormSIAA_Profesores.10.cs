@@ -170,7 +170,7 @@ namespace Capturas_Profesores
                      // then ends right after the colon. S2 and VE require a '-' in the key, or
                      // Split(...)[1] throws.
                      if (periodo_ciclo == "S1") descripcion_ciclo = "AGOSTO DICIEMBRE " + cliclo_seleccionado.Split('-')[0];
-                else if (periodo_ciclo == "IV") descripcion_ciclo = "INVIERNO " + cliclo_seleccionado.Split('-')[0];
+                else if (periodo_ciclo == "IN") descripcion_ciclo = "INVIERNO " + cliclo_seleccionado.Split('-')[0];
                 else if (periodo_ciclo == "S2") descripcion_ciclo = "ENERO JUNIO " + cliclo_seleccionado.Split('-')[1];
                 else if (periodo_ciclo == "VE") descripcion_ciclo = "VERANO " + cliclo_seleccionado.Split('-')[1];
                 else if (periodo_ciclo == "AN") descripcion_ciclo = "AÑO " + cliclo_seleccionado.Split('-')[0];

@@ -17,9 +17,9 @@ namespace Capturas_Profesores
     {
         //FUNCIONES QUE LLENAN LOS COMBOBOX
         void llenaAulas_ProgExamenes(string clave_ciclo_escolar, string periodo, ComboBox aulas) {
-            // Rooms are queried only once, then cached in AULAS_PROG_EXA for every combo. If the
-            // query fails, the table stays empty and it is queried again on the next call.
-            if (AULAS_PROG_EXA.Rows.Count == 0) {
+            // Rooms are queried once per professor, cycle and period (kept as the table's name), then
+            // cached in AULAS_PROG_EXA for every combo. If the query fails, it is queried again on the next call.
+            if (AULAS_PROG_EXA.TableName != RPE_PROFESOR + clave_ciclo_escolar + periodo) {
                 string comandoCE = " SELECT " +
                                     "     clave_salon " +
                                     " FROM  " +
@@ -41,9 +41,11 @@ namespace Capturas_Profesores
                 AULAS_PROG_EXA = new DataTable();
                 try {
                     daAulasCE.Fill(AULAS_PROG_EXA);
+                    AULAS_PROG_EXA.TableName = RPE_PROFESOR + clave_ciclo_escolar + periodo;
                 } catch { }
 
             }
+            aulas.Items.Clear();
             for (var t = 0; t < AULAS_PROG_EXA.Rows.Count; t++)
                 aulas.Items.Add(AULAS_PROG_EXA.Rows[t]["clave_salon"].ToString());
         }

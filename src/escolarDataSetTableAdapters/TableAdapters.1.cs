@@ -1101,11 +1101,11 @@ namespace Capturas_Profesores.escolarDataSetTableAdapters {
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class HistorialDeActividadesTableAdapter : TableAdapterBase {
         
-        /// <summary>How many times the professor has had each activity, per status (1 impartida, 8 descarga, ...),
+        /// <summary>How many groups of a cycle and period the professor has had of each activity, per status (1 impartida, 8 descarga, ...),
         ///sorted so that the rows of one activity come together.</summary>
         public virtual escolarDataSet.HistorialDeActividadesDataTable GetData(decimal rpe_profesor) {
             return this.Llena(new escolarDataSet.HistorialDeActividadesDataTable(),
-                "SELECT A.clave_habitat, A.nombre AS nombre_materia, ISNULL(C.nombrecorto, '') AS carrera, ISNULL(A.clave_plan_estudios, '') AS clave_plan_estudios, H.clave_materia_estatus, COUNT(*) AS total FROM ProfesoresActividadesHorario AS H INNER JOIN Actividades AS A ON H.clave_actividad = A.clave_actividad LEFT OUTER JOIN Carreras AS C ON A.clave_carrera = C.clave_carrera WHERE (H.rpe_profesor = @rpe_profesor) GROUP BY A.clave_habitat, A.nombre, C.nombrecorto, A.clave_plan_estudios, H.clave_materia_estatus ORDER BY A.clave_habitat, C.nombrecorto, A.clave_plan_estudios, H.clave_materia_estatus",
+                "SELECT A.clave_habitat, A.nombre AS nombre_materia, ISNULL(C.nombrecorto, '') AS carrera, ISNULL(A.clave_plan_estudios, '') AS clave_plan_estudios, H.clave_materia_estatus, COUNT(*) AS total FROM (SELECT DISTINCT clave_ciclo_escolar, periodo, clave_actividad, clave_grupo, clave_materia_estatus FROM ProfesoresActividadesHorario WHERE (rpe_profesor = @rpe_profesor)) AS H INNER JOIN Actividades AS A ON H.clave_actividad = A.clave_actividad LEFT OUTER JOIN Carreras AS C ON A.clave_carrera = C.clave_carrera GROUP BY A.clave_habitat, A.nombre, C.nombrecorto, A.clave_plan_estudios, H.clave_materia_estatus ORDER BY A.clave_habitat, C.nombrecorto, A.clave_plan_estudios, H.clave_materia_estatus",
                 Parametro("@rpe_profesor", SqlDbType.Decimal, rpe_profesor));
         }
     }
@@ -1113,11 +1113,11 @@ namespace Capturas_Profesores.escolarDataSetTableAdapters {
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class HistorialDeMateriasTableAdapter : TableAdapterBase {
         
-        /// <summary>How many times the professor has had each subject, per status (1 impartida, 8 descarga, ...),
+        /// <summary>How many groups of a cycle and period the professor has had of each subject, per status (1 impartida, 8 descarga, ...),
         ///sorted so that the rows of one subject come together.</summary>
         public virtual escolarDataSet.HistorialDeMateriasDataTable GetData(decimal rpe_profesor) {
             return this.Llena(new escolarDataSet.HistorialDeMateriasDataTable(),
-                "SELECT M.clave_habitat, M.nombre AS nombre_materia, ISNULL(C.nombrecorto, '') AS carrera, ISNULL(M.clave_plan_estudios, '') AS clave_plan_estudios, H.clave_materia_estatus, COUNT(*) AS total FROM ProfesoresMateriasHorario AS H INNER JOIN Materias AS M ON H.clave_materia = M.clave_materia LEFT OUTER JOIN Carreras AS C ON M.clave_carrera = C.clave_carrera WHERE (H.rpe_profesor = @rpe_profesor) GROUP BY M.clave_habitat, M.nombre, C.nombrecorto, M.clave_plan_estudios, H.clave_materia_estatus ORDER BY M.clave_habitat, C.nombrecorto, M.clave_plan_estudios, H.clave_materia_estatus",
+                "SELECT M.clave_habitat, M.nombre AS nombre_materia, ISNULL(C.nombrecorto, '') AS carrera, ISNULL(M.clave_plan_estudios, '') AS clave_plan_estudios, H.clave_materia_estatus, COUNT(*) AS total FROM (SELECT DISTINCT clave_ciclo_escolar, periodo, clave_materia, clave_grupo, clave_materia_estatus FROM ProfesoresMateriasHorario WHERE (rpe_profesor = @rpe_profesor)) AS H INNER JOIN Materias AS M ON H.clave_materia = M.clave_materia LEFT OUTER JOIN Carreras AS C ON M.clave_carrera = C.clave_carrera GROUP BY M.clave_habitat, M.nombre, C.nombrecorto, M.clave_plan_estudios, H.clave_materia_estatus ORDER BY M.clave_habitat, C.nombrecorto, M.clave_plan_estudios, H.clave_materia_estatus",
                 Parametro("@rpe_profesor", SqlDbType.Decimal, rpe_profesor));
         }
     }

@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using ClosedXML.Excel;
 using Xunit;
@@ -198,17 +200,21 @@ namespace Capturas_Profesores.Tests
 
         static int PdfsImpresos() => Directory.Exists(CarpetaPdf) ? Directory.GetFiles(CarpetaPdf, "*.pdf").Length : 0;
 
-        /// <summary>Renders the dialog's document as its preview does and then sends it to the (PDF) printer.</summary>
+        /// <summary>
+        /// Renders the dialog's document as its preview does, then clicks the Print button of the preview's toolbar
+        /// with the mouse, as a user sends the page to the (PDF) printer.
+        /// </summary>
         static int PaginasEImprime(PrintPreviewDialog f)
         {
-            PrintDocument documento = f.Document;
             PreviewPrintController vista = new PreviewPrintController();
-            documento.PrintController = vista;
-            documento.Print();
-            int paginas = vista.GetPreviewPageInfo().Length;
-            documento.PrintController = new StandardPrintController();
-            documento.Print();
-            return paginas;
+            f.Document.PrintController = vista;
+            f.Document.Print();
+            ToolBar barra = f.Controls.OfType<ToolBar>().First();
+            Rectangle boton = barra.Buttons[0].Rectangle;
+            MouseEventArgs clic = new MouseEventArgs(MouseButtons.Left, 1, boton.X + boton.Width / 2, boton.Y + boton.Height / 2, 0);
+            foreach (string evento in new[] { "OnMouseDown", "OnMouseUp" })
+                typeof(Control).GetMethod(evento, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(barra, new object[] { clic });
+            return vista.GetPreviewPageInfo().Length;
         }
 
         [Fact]
@@ -292,6 +298,26 @@ namespace Capturas_Profesores.Tests
                 forma.Close();
             }
             File.Delete(archivo);
+        }
+
+        [Fact]
+        public void ElHistorialCuentaUnaVezElGrupoDeUnCicloConHorasEnDosBloques()
+        {
+            decimal rpe = Harness.NuevoProfesor(7531, "RAUL", "PENA");
+            Harness.Ejecuta("INSERT INTO Materias (clave_materia, clave_habitat, nombre, numero_examenes, clave_carrera, clave_plan_estudios) VALUES ('M7531', 'GEO7531', 'GEOMETRÍA', 3, '001', 'P2020')");
+            Harness.Ejecuta("INSERT INTO ProfesoresMateriasHorario (rpe_profesor, clave_ciclo_escolar, periodo, clave_materia, clave_grupo, clave_materia_estatus, dias, hora_inicio, hora_final) VALUES " +
+                            "(@rpe, '2025-2026', 'S1', 'M7531', '1A', 1, '13', '7:00', '9:00'), (@rpe, '2025-2026', 'S1', 'M7531', '1A', 1, '5', '11:00', '13:00'), " +
+                            "(@rpe, '2025-2026', 'S2', 'M7531', '1A', 1, '24', '7:00', '9:00')", "@rpe", rpe);
+            using (Dialogos dialogos = new Dialogos())
+            {
+                FormSIAA_Profesores forma = AbreEnPestana(rpe, "Historial");
+                DataGridView grid = Harness.Campo<DataGridView>(forma, "dataGridViewHistorialMaterias");
+                Harness.Espera(() => grid.Rows.Count == 1, que: "el historial de materias");
+                Assert.Equal("GEOMETRÍA", grid.Rows[0].Cells[1].Value);
+                Assert.Equal("2", grid.Rows[0].Cells[4].Value);
+                Assert.Equal("2", grid.Rows[0].Cells[5].Value);
+                forma.Close();
+            }
         }
 
         /// <summary>
