@@ -423,15 +423,14 @@ namespace Capturas_Profesores
         }
 
         /// <summary>
-        /// Stops the timer first so that one click gives one reload. Position 5 of
-        /// tabControlPROFESORES shows professional experience. Every other position is treated as
-        /// the publications area.
+        /// Stops the timer first so that one click gives one reload. The ExperienciaProf tab shows
+        /// professional experience. Every other tab is treated as the publications area.
         /// </summary>
         private void timerVuelveASeleccionarElMismo_Tick(object sender, EventArgs e)
         {
             timerVuelveASeleccionarElMismo.Stop();
 
-            if(tabControlPROFESORES.SelectedIndex == 5)
+            if(tabControlPROFESORES.SelectedTab == ExperienciaProf)
             {
                 muestraExperienciaProfesional();
             }

@@ -336,12 +336,13 @@ namespace Capturas_Profesores
         /************************************************/
         private void tabControlPROFESORES_Selecting(object sender, TabControlCancelEventArgs e)
         {
-            // While a new or edit action is in progress, MANTENERSE_EN holds the tab to keep.
-            // Switching is undone by resetting SelectedIndex, and the data is not reloaded. A
-            // value of -1 means free navigation.
+            // While a new or edit action is in progress, MANTENERSE_EN is not negative and the tab
+            // being edited is the one shown. Switching is cancelled, so that tab stays whatever
+            // tabs the group has, and the data is not reloaded. A value of -1 means free
+            // navigation.
             if (MANTENERSE_EN >= 0)
             {
-                tabControlPROFESORES.SelectedIndex = MANTENERSE_EN;
+                e.Cancel = true;
                 return;
             }
 

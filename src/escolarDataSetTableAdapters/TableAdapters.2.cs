@@ -207,7 +207,7 @@ namespace Capturas_Profesores.escolarDataSetTableAdapters {
         
         public virtual escolarDataSet.PerfilPromepDataTable GetData(decimal rpe_profesor) {
             return this.Llena(new escolarDataSet.PerfilPromepDataTable(),
-                "SELECT PxP.id, PxP.rpe_profesor, PxP.Fecha_Inicio, PxP.Fecha_termino, PxP.clave_tipoperfil_promep, TiposPerfilPromep.descripcion AS Descripcion_Perfil_promep " +
+                "SELECT PxP.id, PxP.rpe_profesor, CONVERT(varchar(10), PxP.Fecha_Inicio, 103) AS Fecha_Inicio, CONVERT(varchar(10), PxP.Fecha_termino, 103) AS Fecha_termino, PxP.clave_tipoperfil_promep, TiposPerfilPromep.descripcion AS Descripcion_Perfil_promep " +
                 "FROM ProfesoresxPerfilPromep AS PxP LEFT OUTER JOIN TiposPerfilPromep ON PxP.clave_tipoperfil_promep = TiposPerfilPromep.clave_tipoperfil_promep " +
                 "WHERE (PxP.rpe_profesor = @rpe_profesor) ORDER BY PxP.Fecha_Inicio, PxP.id",
                 Parametro("@rpe_profesor", SqlDbType.Decimal, rpe_profesor));
