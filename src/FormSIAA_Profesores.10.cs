@@ -293,7 +293,8 @@ namespace Capturas_Profesores
         /// <summary>
         /// All list loaders follow one pattern. They rebuild the grid from a fresh query, keep the
         /// record id in hidden cell 1, and select the row whose id equals ID_LISTA_PRESELECCIONADO,
-        /// falling back to row 0. They then refresh the detail panel.
+        /// falling back to row 0, through the grid's current cell. They then refresh the detail
+        /// panel.
         /// </summary>
         private void cargaArticulos()
         {
@@ -321,10 +322,11 @@ namespace Capturas_Profesores
 
             // The guard avoids indexing row 0 of an empty grid.
             if (dataGridViewArticulos.Rows.Count > 0)
-                dataGridViewArticulos.Rows[seleccionElemento].Selected = true;
+                dataGridViewArticulos.CurrentCell = dataGridViewArticulos.Rows[seleccionElemento].Cells[0];
 
-            // This is called explicitly because setting Selected in code does not necessarily
-            // raise CurrentCellChanged. With no rows it clears the panel instead.
+            // This is called explicitly because setting CurrentCell raises CurrentCellChanged only
+            // when the cell changes (and Mono raises it before the selection moves). With no rows
+            // it clears the panel instead.
             muestraArticulo();
         }
 
@@ -346,7 +348,7 @@ namespace Capturas_Profesores
             }
 
             if (dataGridViewCapitulos.Rows.Count > 0)
-                dataGridViewCapitulos.Rows[seleccionElemento].Selected = true;
+                dataGridViewCapitulos.CurrentCell = dataGridViewCapitulos.Rows[seleccionElemento].Cells[0];
 
             muestraCapitulo();
         }
@@ -369,7 +371,7 @@ namespace Capturas_Profesores
             }
 
             if (dataGridViewCompi.Rows.Count > 0)
-                dataGridViewCompi.Rows[seleccionElemento].Selected = true;
+                dataGridViewCompi.CurrentCell = dataGridViewCompi.Rows[seleccionElemento].Cells[0];
 
             muestraCompilacion();
         }
@@ -392,7 +394,7 @@ namespace Capturas_Profesores
             }
 
             if (dataGridViewLib.Rows.Count > 0)
-                dataGridViewLib.Rows[seleccionElemento].Selected = true;
+                dataGridViewLib.CurrentCell = dataGridViewLib.Rows[seleccionElemento].Cells[0];
 
             muestraLibro();
         }
@@ -415,7 +417,7 @@ namespace Capturas_Profesores
             }
 
             if (dataGridViewLibE.Rows.Count > 0)
-                dataGridViewLibE.Rows[seleccionElemento].Selected = true;
+                dataGridViewLibE.CurrentCell = dataGridViewLibE.Rows[seleccionElemento].Cells[0];
 
             muestraLibroE();
         }
@@ -438,7 +440,7 @@ namespace Capturas_Profesores
             }
 
             if (dataGridViewTra.Rows.Count > 0)
-                dataGridViewTra.Rows[seleccionElemento].Selected = true;
+                dataGridViewTra.CurrentCell = dataGridViewTra.Rows[seleccionElemento].Cells[0];
 
             muestraTraducidos();
         }
@@ -462,7 +464,7 @@ namespace Capturas_Profesores
             }
 
             if (dataGridViewRT.Rows.Count > 0)
-                dataGridViewRT.Rows[seleccionElemento].Selected = true;
+                dataGridViewRT.CurrentCell = dataGridViewRT.Rows[seleccionElemento].Cells[0];
 
             muestraReportesTecnicos();
         }
@@ -493,7 +495,7 @@ namespace Capturas_Profesores
             }
 
             if (dataGridViewRB.Rows.Count > 0)
-                dataGridViewRB.Rows[seleccionElemento].Selected = true;
+                dataGridViewRB.CurrentCell = dataGridViewRB.Rows[seleccionElemento].Cells[0];
 
             muestraResenaBibleografica();
         }
@@ -516,7 +518,7 @@ namespace Capturas_Profesores
             }
 
             if (dataGridViewNotas.Rows.Count > 0)
-                dataGridViewNotas.Rows[seleccionElemento].Selected = true;
+                dataGridViewNotas.CurrentCell = dataGridViewNotas.Rows[seleccionElemento].Cells[0];
 
             muestraNotas();
         }
@@ -552,7 +554,7 @@ namespace Capturas_Profesores
             }
 
             if (dataGridViewPart.Rows.Count > 0)
-                dataGridViewPart.Rows[seleccionElemento].Selected = true;
+                dataGridViewPart.CurrentCell = dataGridViewPart.Rows[seleccionElemento].Cells[0];
 
             muestraParticipacionesProgramas();
         }
@@ -585,7 +587,7 @@ namespace Capturas_Profesores
             }
 
             if (dataGridViewPromep.Rows.Count > 0)
-                dataGridViewPromep.Rows[seleccionElemento].Selected = true;
+                dataGridViewPromep.CurrentCell = dataGridViewPromep.Rows[seleccionElemento].Cells[0];
 
             muestraPerfilesPromep();
         }
@@ -619,7 +621,7 @@ namespace Capturas_Profesores
             }
 
             if (dataGridView_EP.Rows.Count > 0)
-                dataGridView_EP.Rows[seleccionElemento].Selected = true;
+                dataGridView_EP.CurrentCell = dataGridView_EP.Rows[seleccionElemento].Cells[0];
 
             muestraExperienciaProfesional();
         }
@@ -655,7 +657,7 @@ namespace Capturas_Profesores
             }
 
             if (dataGridView_SNI.Rows.Count > 0)
-                dataGridView_SNI.Rows[seleccionElemento].Selected = true;
+                dataGridView_SNI.CurrentCell = dataGridView_SNI.Rows[seleccionElemento].Cells[0];
 
             muestraSNI();
         }
@@ -691,7 +693,7 @@ namespace Capturas_Profesores
             }
 
             if (dataGridView_TP.Rows.Count > 0)
-                dataGridView_TP.Rows[seleccionElemento].Selected = true;
+                dataGridView_TP.CurrentCell = dataGridView_TP.Rows[seleccionElemento].Cells[0];
 
             muestraTrabajosPresentados();
         }
@@ -720,7 +722,7 @@ namespace Capturas_Profesores
             }
 
             if (dataGridView_PT.Rows.Count > 0)
-                dataGridView_PT.Rows[seleccionElemento].Selected = true;
+                dataGridView_PT.CurrentCell = dataGridView_PT.Rows[seleccionElemento].Cells[0];
 
             muestraProduccionesTecnologicas();
         }

@@ -109,15 +109,27 @@ namespace Capturas_Profesores.Tests
                 Harness.Clic(forma, "buttonGuardarPromep");
                 Assert.Equal("PERFIL DESEABLE PROMEP\r\n       (01/09/2018 - 31/08/2021 )", lista.Rows[0].Cells[0].Value);
 
+                Harness.Clic(forma, "buttonAgregarPromep");
+                Harness.Elige(forma, "comboBoxTipoPerfilPromep", "PERFIL DESEABLE PRODEP");
+                inicio.Text = "01/09/2021";
+                Escribe(forma, "textBoxFechaTerminoPromep", "31/08/2024");
+                Harness.Clic(forma, "buttonGuardarPromep");
+
+                // After saving the second record, a click on the first row shows it and Modificar saves into it.
+                ClicEnRenglon(lista, 0);
+                Assert.Equal("01/09/2018", inicio.Text);
+                Assert.Equal("PERFIL DESEABLE PROMEP", Harness.Campo<TextBox>(forma, "textBoxTipoPerfilPromep").Text);
                 Harness.Clic(forma, "buttonModificarPromep");
                 Escribe(forma, "textBoxFechaTerminoPromep", "31/12/2021");
                 Harness.Clic(forma, "buttonGuardarPromep");
                 DataTable filas = Harness.Consulta("SELECT CONVERT(varchar(10), Fecha_Inicio, 103) AS inicio, CONVERT(varchar(10), Fecha_termino, 103) AS termino, clave_tipoperfil_promep " +
                                                    "FROM ProfesoresxPerfilPromep WHERE rpe_profesor = @rpe ORDER BY id", "@rpe", rpe);
-                Assert.Equal(new[] { "01/09/2018|31/12/2021|1" }, filas.Rows.Cast<DataRow>().Select(f => string.Join("|", f.ItemArray)));
+                Assert.Equal(new[] { "01/09/2018|31/12/2021|1", "01/09/2021|31/08/2024|2" }, filas.Rows.Cast<DataRow>().Select(f => string.Join("|", f.ItemArray)));
 
+                ClicEnRenglon(lista, 1);
                 Harness.Clic(forma, "buttonQuitarPromep");
-                Assert.Equal(0, Harness.Consulta("SELECT id FROM ProfesoresxPerfilPromep WHERE rpe_profesor = @rpe", "@rpe", rpe).Rows.Count);
+                filas = Harness.Consulta("SELECT CONVERT(varchar(10), Fecha_Inicio, 103) AS inicio FROM ProfesoresxPerfilPromep WHERE rpe_profesor = @rpe", "@rpe", rpe);
+                Assert.Equal("01/09/2018", filas.Rows.Cast<DataRow>().Single()["inicio"]);
                 forma.Close();
             }
         }
