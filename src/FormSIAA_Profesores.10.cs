@@ -187,11 +187,11 @@ namespace Capturas_Profesores
 
         private void tabControlInvestigaciones_Selecting(object sender, TabControlCancelEventArgs e)
         {
-            // A non-negative MANTENERSE_EN_SUB pins the sub-tab to that index and skips reloading.
-            // The event itself is not cancelled.
+            // A non-negative MANTENERSE_EN_SUB keeps the sub-tab being edited: the switch is
+            // cancelled and nothing is reloaded.
             if (MANTENERSE_EN_SUB >= 0)
             {
-                tabControlInvestigaciones.SelectedIndex = MANTENERSE_EN_SUB;
+                e.Cancel = true;
             }
             else
             {
@@ -205,7 +205,7 @@ namespace Capturas_Profesores
         {
             if (MANTENERSE_EN_SUB >= 0)
             {
-                tabControlPUBLICACIONES.SelectedIndex = MANTENERSE_EN_SUB;
+                e.Cancel = true;
             }
             else
             {

@@ -390,8 +390,9 @@ namespace Capturas_Profesores
         }
 
         /// <summary>
-        /// Stops the timer first so that this handler runs once per click. Each branch reloads its
-        /// list only when the tab's key field is empty.
+        /// Stops the timer first so that this handler runs once per click. Each branch shows the
+        /// record of the row selected by the click, as the publications timer does (Mono raises
+        /// CurrentCellChanged before the click moves the selection).
         /// </summary>
         private void timerVuelveASeleccionarElMismoInvestigacion_Tick(object sender, EventArgs e)
         {
@@ -402,23 +403,23 @@ namespace Capturas_Profesores
             // for that tab.
             if (tabControlInvestigaciones.SelectedIndex == 0)
             {
-                if (textBoxParticipacionPart.Text == "") muestraParticipacionesProgramas();
+                muestraParticipacionesProgramas();
             }
             else if (tabControlInvestigaciones.SelectedIndex == 1)
             {
-                if (textBox_nombre_patente_PT.Text == "") muestraProduccionesTecnologicas();
+                muestraProduccionesTecnologicas();
             }
             else if (tabControlInvestigaciones.SelectedIndex == 2)
             {
-                if (textBox_titulo_trabajo_TP.Text == "") muestraTrabajosPresentados();
+                muestraTrabajosPresentados();
             }
             else if (tabControlInvestigaciones.SelectedIndex == 3)
             {
-                if (textBox_descripcion_SNI.Text == "") muestraSNI();
+                muestraSNI();
             }
             else if (tabControlInvestigaciones.SelectedIndex == 5)
             {
-                if (textBoxTipoPerfilPromep.Text == "") muestraPerfilesPromep();
+                muestraPerfilesPromep();
             }
         }
 

@@ -29,6 +29,16 @@ namespace Capturas_Profesores.Tests
             Harness.Bombea(300);
         }
 
+        /// <summary>A click with the mouse as Mono's grid takes it: its own mouse handlers at the middle of the row's first cell.</summary>
+        static void ClicConElRaton(DataGridView grid, int renglon)
+        {
+            System.Drawing.Rectangle celda = grid.GetCellDisplayRectangle(0, renglon, false);
+            MouseEventArgs clic = new MouseEventArgs(MouseButtons.Left, 1, celda.X + celda.Width / 2, celda.Y + celda.Height / 2, 0);
+            foreach (string evento in new[] { "OnMouseDown", "OnMouseUp" })
+                typeof(Control).GetMethod(evento, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { clic });
+            Harness.Bombea(300);
+        }
+
         static void GuardaExperiencia(object forma, string empresa, string puesto, string inicio)
         {
             Escribe(forma, "textBox_nombre_empresa_EP", empresa);
@@ -106,6 +116,8 @@ namespace Capturas_Profesores.Tests
                 Harness.Pestana(forma, "tabControlPROFESORES", "D. Generales");
                 Assert.Equal("Investigación", pestanas.SelectedTab.Text);
                 Assert.Equal("Perfil Promep", Harness.Campo<TabControl>(forma, "tabControlInvestigaciones").SelectedTab.Text);
+                Harness.Pestana(forma, "tabControlInvestigaciones", "S.N.I. y S.N.C.");
+                Assert.True(Harness.Campo<Button>(forma, "buttonGuardarPromep").Visible);
                 Harness.Clic(forma, "buttonGuardarPromep");
                 Assert.Equal("PERFIL DESEABLE PROMEP\r\n       (01/09/2018 - 31/08/2021 )", lista.Rows[0].Cells[0].Value);
 
@@ -126,7 +138,9 @@ namespace Capturas_Profesores.Tests
                                                    "FROM ProfesoresxPerfilPromep WHERE rpe_profesor = @rpe ORDER BY id", "@rpe", rpe);
                 Assert.Equal(new[] { "01/09/2018|31/12/2021|1", "01/09/2021|31/08/2024|2" }, filas.Rows.Cast<DataRow>().Select(f => string.Join("|", f.ItemArray)));
 
-                ClicEnRenglon(lista, 1);
+                // Under Mono the click's timer shows the row clicked.
+                ClicConElRaton(lista, 1);
+                Assert.Equal("01/09/2021", inicio.Text);
                 Harness.Clic(forma, "buttonQuitarPromep");
                 filas = Harness.Consulta("SELECT CONVERT(varchar(10), Fecha_Inicio, 103) AS inicio FROM ProfesoresxPerfilPromep WHERE rpe_profesor = @rpe", "@rpe", rpe);
                 Assert.Equal("01/09/2018", filas.Rows.Cast<DataRow>().Single()["inicio"]);
