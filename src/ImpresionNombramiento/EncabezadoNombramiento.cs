@@ -4,6 +4,7 @@ using System.Data.SqlClient;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Drawing.Text;
+using System.Windows.Forms;
 
 namespace ImpresionNombramiento
 {
@@ -75,6 +76,16 @@ namespace ImpresionNombramiento
                 }
                 e.Graphics.DrawImage(pagina, area);
             }
+        }
+
+        /// <summary>
+        /// El botón Imprimir de la vista previa de Mono sólo escribe "do print here" y deja el documento con el
+        /// controlador de la vista previa: aquí manda la página a la impresora predeterminada, como en Windows.
+        /// </summary>
+        public static void imprimeDesdeLaVista(PrintPreviewDialog vista)
+        {
+            if (vista.Controls[0] is ToolBar barra)
+                barra.ButtonClick += (s, e) => { if (e.Button == barra.Buttons[0]) { vista.Document.PrintController = new StandardPrintController(); vista.Document.Print(); } };
         }
 
         /// <summary>Dibuja el encabezado a partir de arriba del área; devuelve dónde sigue la página.</summary>

@@ -23,10 +23,7 @@ namespace ImpresionNombramiento
         {
             InitializeComponent();
             ENCABEZADO = new EncabezadoNombramiento(cadena_conexion, periodo, titulo, horas_totales, rpe, id_dependencia, hrs_sup, hrs_sus, hrs_tem, hrs_nue);
-            // El botón Imprimir de la vista previa de Mono sólo escribe "do print here" y deja el documento con el
-            // controlador de la vista previa: aquí manda la página a la impresora predeterminada, como en Windows.
-            if (Controls[0] is ToolBar barra)
-                barra.ButtonClick += (s, e) => { if (e.Button == barra.Buttons[0]) { Document.PrintController = new StandardPrintController(); Document.Print(); } };
+            EncabezadoNombramiento.imprimeDesdeLaVista(this);
 
             string[] segmentos = (datos ?? "").Split('⌂');
             for (int i = 0; i < 90; i++)
