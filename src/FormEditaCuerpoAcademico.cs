@@ -94,7 +94,7 @@ namespace Capturas_Profesores
             }
 
             // A hidden Eliminar stays disabled, so it can't be triggered from the keyboard.
-            if( buttonEliminar.Visible == true) buttonEliminar.Enabled = true;
+            if (!(MODALIDAD == "nuevo" || (MODALIDAD == "editar" && RPE_PROFESOR != ""))) buttonEliminar.Enabled = true;
             buttonGuardar.Enabled = true;
             if (MODALIDAD == "editar")
                 timerIniciaCursor.Start();
