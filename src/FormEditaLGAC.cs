@@ -172,8 +172,9 @@ namespace Capturas_Profesores
                         this.ACTUALIZAR = "[N]";
                         this.Close();
                     }
-                    catch
+                    catch (Exception ex)
                     {
+                        MessageBox.Show("No se pudo guardar la Linea de Conocimiento (LGAC):\r\n" + ex.Message, "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     }
                 }
                 else if (this.MODALIDAD == "editar")
@@ -191,8 +192,9 @@ namespace Capturas_Profesores
                         this.ACTUALIZAR = "[A]";
                         this.Close();
                     }
-                    catch
+                    catch (Exception ex)
                     {
+                        MessageBox.Show("No se pudo guardar la Linea de Conocimiento (LGAC):\r\n" + ex.Message, "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     }
                 }
             }
@@ -222,8 +224,9 @@ namespace Capturas_Profesores
                     this.ACTUALIZAR = "[E]";
                     this.Close();
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show("No se pudo eliminar la Linea de Conocimiento (LGAC):\r\n" + ex.Message, "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
             }
         }
