@@ -248,7 +248,10 @@ namespace Capturas_Profesores
                 ACTUALIZAR = "[E]";
                 Close();
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show("No se pudo eliminar el registro: " + ex.Message, "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         private void buttonGuardar_Click(object sender, EventArgs e)
@@ -279,7 +282,10 @@ namespace Capturas_Profesores
                         ACTUALIZAR = ACTUALIZAR.TrimEnd(' ','-');
                         Close();
                     }
-                    catch { }
+                    catch (Exception ex)
+                    {
+                        MessageBox.Show("No se pudo guardar el registro: " + ex.Message, "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
                 }
                 else if (MODALIDAD == "editar")
                 {
@@ -299,7 +305,10 @@ namespace Capturas_Profesores
 
                         Close();
                     }
-                    catch { }
+                    catch (Exception ex)
+                    {
+                        MessageBox.Show("No se pudo guardar completamente el registro, verifica los datos: " + ex.Message, "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
                 }
             }
         }
