@@ -386,7 +386,7 @@ namespace Capturas_Profesores
                 //Convierte el numero de la edición
                 decimal numEdicion = (decimal)Convert.ToInt32(textBoxNumEdicionCompi.Text.Trim());
                 //Número de páginas
-                byte numPaginasCompi = Convert.ToByte(textBoxNumPaginasCompi.Text.Trim());
+                decimal numPaginasCompi = (decimal)Convert.ToInt32(textBoxNumPaginasCompi.Text.Trim());
 
                 //El modificar
                 if (dataGridViewCompi.Rows[0].Cells[1].Value.ToString() != "~")
@@ -481,7 +481,7 @@ namespace Capturas_Profesores
                 //Convierte el numero de la edición
                 decimal numEdicion = (decimal)Convert.ToInt32(textBoxNumEdicionLib.Text.Trim());
                 //Número de páginas
-                byte numPaginasLib = Convert.ToByte(textBoxNumPaginasLib.Text.Trim());
+                decimal numPaginasLib = (decimal)Convert.ToInt32(textBoxNumPaginasLib.Text.Trim());
 
                 //El modificar
                 if (dataGridViewLib.Rows[0].Cells[1].Value.ToString() != "~")
@@ -490,7 +490,7 @@ namespace Capturas_Profesores
                     administra_Profesores_LibrosTableAdapter.Actualizar(textBoxObjetivoLib.Text.Trim().ToUpper(), (decimal)ID_USUARIO_MODIFICA, idLib);
                     // A book always stores 0 students and the fixed value "M", because this form
                     // has no fields for them.
-                    administra_Profesores_TrabajosPublicacionesTableAdapter.Actualiza(textBoxTituloTrabajoLib.Text.Trim().ToUpper(), "", textBoxAutoresLib.Text.Trim().ToUpper(), textBoxEditorialLib.Text.Trim().ToUpper(), textBoxPaisLib.Text.Trim(), numEdicion, (decimal)numPaginasLib, 0, "M", (decimal)Convert.ToInt32(textBoxTirajeLib.Text.Trim()), textBoxIsbnLib.Text.Trim().ToUpper(), (decimal)ID_USUARIO_MODIFICA, idTr);
+                    administra_Profesores_TrabajosPublicacionesTableAdapter.Actualiza(textBoxTituloTrabajoLib.Text.Trim().ToUpper(), "", textBoxAutoresLib.Text.Trim().ToUpper(), textBoxEditorialLib.Text.Trim().ToUpper(), textBoxPaisLib.Text.Trim(), numEdicion, numPaginasLib, 0, "M", (decimal)Convert.ToInt32(textBoxTirajeLib.Text.Trim()), textBoxIsbnLib.Text.Trim().ToUpper(), (decimal)ID_USUARIO_MODIFICA, idTr);
                     //Actualiza la fecha de publicación
                     if (textBoxFechaLib.Text.Trim() != "") administra_Profesores_TrabajosPublicacionesTableAdapter.ActualizaFechaPublicacion(convierteCadenaAFecha(textBoxFechaLib.Text.Trim()), (decimal)ID_USUARIO_MODIFICA, idTr);
                 }
