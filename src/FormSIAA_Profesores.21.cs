@@ -668,7 +668,7 @@ namespace Capturas_Profesores
         //*****************************************************************************
         private void inicializaVariablesCA()
         {
-            RPE_PROFESOR_CA = RPE_PROFESOR.ToString();                                          //  ASIGNA EL RPE DEL PROFESOR CON EL QUE ESTA TRABAJANDO
+            RPE_PROFESOR_CA = (RPE_PROFESOR == -1) ? "" : RPE_PROFESOR.ToString();              //  ASIGNA EL RPE DEL PROFESOR CON EL QUE ESTA TRABAJANDO
             // A cuerpos_academicos permission of 0 gives mode "E", and any other value gives "L".
             // Only "E" shows the edit labels and the help link.
             MODALIDAD_CA = ((Int32)permisos_usuario.cuerpos_academicos == 0) ? "E" : "L";       //  OBTIENE LA MODALIDAD QUE TIENE EL USUARIO
