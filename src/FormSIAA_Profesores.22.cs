@@ -181,7 +181,7 @@ namespace Capturas_Profesores
                         // used up LGAC_PROF, so the j guard above skips this lookup.
                         if (LGAC_PROF.Rows[j]["rpe_profesor"].ToString() == PROFESORES_CA.Rows[i]["rpe_profesor"].ToString())
                         {
-                            for (int k = 0; k < LGAC.Rows.Count && j < LGAC_PROF.Rows.Count; k++)
+                            for (int k = 0; k < LGAC.Rows.Count && j < LGAC_PROF.Rows.Count && LGAC_PROF.Rows[j]["rpe_profesor"].ToString() == PROFESORES_CA.Rows[i]["rpe_profesor"].ToString(); k++)
                             {
                                 if (LGAC_PROF.Rows[j]["Clave_LGAC"].ToString() == LGAC.Rows[k]["Clave_LGAC"].ToString())
                                 {
