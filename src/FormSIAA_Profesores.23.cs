@@ -240,6 +240,8 @@ namespace Capturas_Profesores
                                 axAcroPDF_DOCUMENTO_PROBATORIO.Visible = false;
                             }
                         }
+                        else
+                            axAcroPDF_DOCUMENTO_PROBATORIO.Visible = false;
                         dataReader.Close();
                     }
                 }
