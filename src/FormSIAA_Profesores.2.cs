@@ -173,6 +173,7 @@ namespace Capturas_Profesores
         string PERIODO_PROG_EXA = "";
         string CONSULTA_PROG_EXA = "";
         string[,] GRUPOS_CARGADOS_PROG_EXA = new string[12, 2];
+        bool ERROR_CARGA_GRUPOS_PROG_EXA = false;
         DataTable AULAS_PROG_EXA = new DataTable();
 
         int DR_ANCHO = 63, DR_ALTO = 20, DR_SENTIDO = 1;

@@ -64,6 +64,7 @@ namespace Capturas_Profesores
         }
         void llenaGruposTabla_ProgExamenes(string clave_ciclo_escolar, string periodo) {
             limpiaGruposCargados_ProgExamenes();
+            ERROR_CARGA_GRUPOS_PROG_EXA = false;
             string comandoCE = " SELECT " +
                                 "    dbo.ProfesoresMateriasHorario.clave_materia, dbo.Materias.clave_habitat, dbo.ProfesoresMateriasHorario.clave_grupo, " +
                                 "           dbo.Materias.numero_examenes, dbo.Materias.nombre, dbo.ProfesoresMateriasHorario.dias, dbo.ProfesoresMateriasHorario.hora_inicio, " +
@@ -84,7 +85,7 @@ namespace Capturas_Profesores
             DataTable dtGruposE = new DataTable();
             try {
                 daGruposCE.Fill(dtGruposE);
-            } catch (Exception ex) { comandoCE = ex.ToString(); }
+            } catch (Exception ex) { comandoCE = ex.ToString(); ERROR_CARGA_GRUPOS_PROG_EXA = true; MessageBox.Show("No se han podido cargar los grupos.", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error); }
             int k = 0;
             string materia_grupo_anterior = "", dias = "", horas = "", salones = "";
             //recorremos los datos obtenidos del select y los llenamos en el panel superior
@@ -151,7 +152,7 @@ namespace Capturas_Profesores
             DataTable dtGruposE = new DataTable();
             try {
                 daGruposCE.Fill(dtGruposE);
-            } catch (Exception ex) { comandoCE = ex.ToString(); }
+            } catch (Exception ex) { comandoCE = ex.ToString(); ERROR_CARGA_GRUPOS_PROG_EXA = true; MessageBox.Show("No se han podido cargar las fechas programadas.", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error); }
             // Partials 1 to 6 are always looked up, even when fewer partial panels exist. Only
             // kinds that have a stored row touch any control.
             for (int p = 1; p <= 6; p++) {
@@ -232,6 +233,7 @@ namespace Capturas_Profesores
         //fin eventos de botones de Programacion de examenes    
         //guarda los datos de programacion de examenes 
         bool guardarDatos_ProgExamenes() {
+            if (ERROR_CARGA_GRUPOS_PROG_EXA) return false;
             // Collects the exam kinds whose panels are disabled, as ",P1,OR," and so on. Rows of
             // those kinds are kept when the old schedule is deleted, because their panels were
             // never saved from the screen.
