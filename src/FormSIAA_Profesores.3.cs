@@ -361,9 +361,8 @@ namespace Capturas_Profesores
                         textBoxESTADO.Text = TablaA.Rows.Count > 0 ? TablaA.Rows[0]["nombre"].ToString() : "";
 
                         // Runs only when faculty data exists, so a lecturer without it leaves the
-                        // permission display as it was. The same applies to the status,
-                        // appointment, category, level, programme and date boxes below, which keep
-                        // the previous lecturer's values.
+                        // permission display as it was. The status, appointment, category, level,
+                        // programme and date boxes below are cleared instead.
                         obtenPermisoActual();
 
                         DataTable TablaB = nombramientosProfesoresTableAdapter.GetData(TablaDatosDeLaFacultad.Rows[0]["clave_nombramiento"].ToString().Trim().ToUpper());
@@ -397,6 +396,19 @@ namespace Capturas_Profesores
                         if (TablaDatosDeLaFacultad.Rows[0]["fecha_retiro"].ToString().Trim() != "") textBoxFECHA_RETIRO.Text = TablaDatosDeLaFacultad.Rows[0]["fecha_retiro"].ToString().Trim().Split(' ')[0].ToUpper(); else textBoxFECHA_RETIRO.Text = "";
 
                         textBoxOBSERVACIONES.Text = TablaDatosDeLaFacultad.Rows[0]["incidencias"].ToString().Trim();
+                    }
+                    else
+                    {
+                        textBoxESTADO.Text = "";
+                        textBoxNOMBRAMIENTO.Text = "";
+                        textBoxPERCEPCION.Text = "";
+                        textBoxCATEGORIA.Text = "";
+                        textBoxNIVEL.Text = "";
+                        textBoxPROGRAMA_EDUCATIVO_ASIGNADO.Text = "";
+                        textBoxFECHA_INGRESO_JALVIVIO.Text = "";
+                        textBoxFECHA_INGRESO_FACULTAD.Text = "";
+                        textBoxFECHA_RETIRO.Text = "";
+                        textBoxOBSERVACIONES.Text = "";
                     }
                     try
                     {
@@ -458,11 +470,11 @@ namespace Capturas_Profesores
         {
             if (dataGridViewOpcionesBusqueda.Visible)
             {
-                if (dataGridViewOpcionesBusqueda.SelectedRows.Count > 0)
+                if (dataGridViewOpcionesBusqueda.SelectedRows.Count > 0 && dataGridViewOpcionesBusqueda.Rows[dataGridViewOpcionesBusqueda.SelectedRows[0].Index].Cells[0].Value != null)
                 {
                     // Copies the highlighted option into the search box as the arrow keys move, so
-                    // Enter searches for it. The grid is hidden while it is being filled, so
-                    // rebuilding it does not overwrite the text.
+                    // Enter searches for it. Rows still empty while the grid is being filled are
+                    // skipped, so rebuilding it does not overwrite the text.
                     textBoxBuscaProfesor.Text = dataGridViewOpcionesBusqueda.Rows[dataGridViewOpcionesBusqueda.SelectedRows[0].Index].Cells[0].Value.ToString();
                 }
             }
