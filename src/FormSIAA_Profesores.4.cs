@@ -173,9 +173,10 @@ namespace Capturas_Profesores
 
 			int indice = 0;
 			// MANTEN_VALOR_COMBO is consumed once, so only the first department change after it is
-			// set keeps the current sub-department; the index is looked up before the text box is
-			// cleared on the next lines.
-			if (MANTEN_VALOR_COMBO) { MANTEN_VALOR_COMBO = false; indice = buscaIndiceCombo(comboBoxSUB_ENTIDAD, textBoxSUB_ENTIDAD.Text); }
+			// set keeps the current sub-department; its text is read before the text box is
+			// cleared on the next lines and looked up in the new list once it is filled.
+			string subEntidadPrevia = null;
+			if (MANTEN_VALOR_COMBO) { MANTEN_VALOR_COMBO = false; subEntidadPrevia = textBoxSUB_ENTIDAD.Text; }
 
 			textBoxSUB_ENTIDAD.BackColor = Color.FromArgb(236, 249, 253);
 			textBoxSUB_ENTIDAD.Text = "";
@@ -186,6 +187,7 @@ namespace Capturas_Profesores
 			// again on every department change.
 			SUBENTIDADES = subEntidadesTableAdapter.GetData(ENTIDADES.Rows[comboBoxENTIDAD.SelectedIndex]["clave_entidad"].ToString(), "%");
 			for (int f = 0; f < SUBENTIDADES.Rows.Count; f++) comboBoxSUB_ENTIDAD.Items.Add(SUBENTIDADES.Rows[f]["nombre"].ToString());
+			if (subEntidadPrevia != null) indice = buscaIndiceCombo(comboBoxSUB_ENTIDAD, subEntidadPrevia);
             // The index kept from MANTEN_VALOR_COMBO must fall within the new list, otherwise
             // setting SelectedIndex throws.
             if (comboBoxSUB_ENTIDAD.Items.Count > 0) comboBoxSUB_ENTIDAD.SelectedIndex = indice;
