@@ -709,13 +709,16 @@ namespace Capturas_Profesores
                 idmateria_new = materias.Rows[i]["clave_habitat"].ToString() + materias.Rows[i]["carrera"].ToString() + materias.Rows[i]["clave_plan_estudios"].ToString();
                 if (idmateria == idmateria_new)
                 {
-                    // For a merged row, column 4 keeps a running sum of total. Column 6 takes the
-                    // total of the latest source row, and column 5 is left as set by the first row
-                    // of the group. For example, with rows (A, total 3, status "1") then (A, total
+                    // For a merged row, column 4 keeps a running sum of total. Columns 5 and 6 add
+                    // total only when the status is "1" or "8" respectively. For example, with
+                    // rows (A, total 3, status "1") then (A, total
                     // 2, status "8"), the result is column 4 = 5, column 5 = 3, column 6 = 2.
                     dataGridViewHistorialMaterias.Rows[k - 1].Cells[4].Value = (Convert.ToInt32(dataGridViewHistorialMaterias.Rows[k - 1].Cells[4].Value.ToString()) + 
                                                                                 Convert.ToInt32(materias.Rows[i]["total"].ToString())).ToString();
-                    dataGridViewHistorialMaterias.Rows[k - 1].Cells[6].Value = materias.Rows[i]["total"].ToString();
+                    dataGridViewHistorialMaterias.Rows[k - 1].Cells[5].Value = (Convert.ToInt32(dataGridViewHistorialMaterias.Rows[k - 1].Cells[5].Value.ToString()) +
+                                                                                (materias.Rows[i]["clave_materia_estatus"].ToString().Equals("1") ? Convert.ToInt32(materias.Rows[i]["total"].ToString()) : 0)).ToString();
+                    dataGridViewHistorialMaterias.Rows[k - 1].Cells[6].Value = (Convert.ToInt32(dataGridViewHistorialMaterias.Rows[k - 1].Cells[6].Value.ToString()) +
+                                                                                (materias.Rows[i]["clave_materia_estatus"].ToString().Equals("8") ? Convert.ToInt32(materias.Rows[i]["total"].ToString()) : 0)).ToString();
                 }
                 else
                 {
