@@ -65,9 +65,9 @@ namespace Capturas_Profesores
               // The edition is parsed as Int32 and widened to decimal to match the adapter
               // parameter. Text that is not an integer throws.
               decimal num_edicion = Convert.ToInt32(textBoxNumEdicionLibE.Text.Trim());
-              // Convert.ToByte accepts only 0 to 255. For example, "300" pages throws
-              // OverflowException, so validation must hold values to that range.
-              Byte num_paginas = Convert.ToByte(textBoxNumPaginasLibE.Text.Trim());
+              // The pages are parsed as Int32 too. Convert.ToByte for the students accepts only
+              // 0 to 255, so validation must hold them to that range.
+              decimal num_paginas = Convert.ToInt32(textBoxNumPaginasLibE.Text.Trim());
               Byte num_alumnos = Convert.ToByte(textBoxNumAlumnosLibE.Text.Trim());
               // Combo index 0 maps to "E" and 1 maps to "M". Every other index, including -1 when
               // nothing is selected, maps to "D".
@@ -219,7 +219,7 @@ namespace Capturas_Profesores
                   }
               }
 
-              Byte num_paginas = Convert.ToByte(textBoxNumPaginasRT.Text.Trim());
+              decimal num_paginas = Convert.ToInt32(textBoxNumPaginasRT.Text.Trim());
               Byte num_alumnos = Convert.ToByte(textBoxNumAlumnosRT.Text.Trim());
               // Combo index 0 maps to "E" and 1 maps to "M". Any other index, including -1, maps
               // to "D".

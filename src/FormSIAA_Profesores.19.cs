@@ -42,7 +42,7 @@ namespace Capturas_Profesores
                 long id_alumno = -1;
                 long id_trabajo_publicacion = -1;
                 decimal edicion;
-                byte numpag;
+                decimal numpag;
                 byte numalu;
                 string progAlus;
                 // A "~" in the key column of row 0 marks the placeholder row inserted by an
@@ -65,11 +65,11 @@ namespace Capturas_Profesores
                     }
                 }
                 // Every numeric field is converted with Convert, so empty or non-numeric text
-                // throws FormatException. Pages and students are bytes, so values above 255 throw
+                // throws FormatException. Students are a byte, so values above 255 throw
                 // OverflowException. Only what validaTraducido checks keeps these conversions from
                 // failing.
                 edicion = (decimal)Convert.ToInt32(textBoxNumEdicionTra.Text.Trim());
-                numpag = Convert.ToByte(textBoxNumPaginasTra.Text.Trim());
+                numpag = Convert.ToInt32(textBoxNumPaginasTra.Text.Trim());
                 numalu = Convert.ToByte(textBoxNumAlumnosTra.Text.Trim());
                 // Index 0 maps to "E", index 1 to "M", and any other index, including -1 for no
                 // selection, maps to "D".
