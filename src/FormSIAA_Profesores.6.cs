@@ -62,12 +62,13 @@ namespace Capturas_Profesores
             // its row index in ENTIDADES. Code that maps a selection back to a key relies on this
             // order.
             for (int i = 0; i < ENTIDADES.Rows.Count; i++) comboBoxENTIDAD.Items.Add(ENTIDADES.Rows[i]["nombre"].ToString());
+            // The flag is set before the index is assigned, so the department change that this
+            // raises keeps the professor's sub-department.
+            MANTEN_VALOR_COMBO = true;
             // buscaIndiceCombo maps the displayed text back to an index in the newly filled combo.
             // Items must be filled before this call.
             comboBoxENTIDAD.SelectedIndex = buscaIndiceCombo(comboBoxENTIDAD, textBoxENTIDAD.Text);
             comboBoxENTIDAD.Visible = true;
-            // This flag is set after the state combo's index is assigned.
-            MANTEN_VALOR_COMBO = true;
 
             textBoxESTADO.BackColor = System.Drawing.Color.FromArgb(236, 249, 253);
             if (ESTADO_PROFESOR != null)
