@@ -60,6 +60,8 @@ namespace Capturas_Profesores.Tests
         {
             decimal rpe = Harness.NuevoProfesor(6203, "CIRO", "PAEZ");
             Harness.Ejecuta("UPDATE ProfesoresDatosFacultad SET fecha_retiro = @fecha WHERE rpe_profesor = @rpe", "@fecha", new DateTime(2030, 7, 1), "@rpe", rpe);
+            // A sub-department other than the first of its department, which the modification leaves alone.
+            Harness.Ejecuta("UPDATE Profesores SET clave_subentidad = '003' WHERE rpe_profesor = @rpe", "@rpe", rpe);
             using (Dialogos dialogos = new Dialogos())
             {
                 FormSIAA_Profesores forma = Harness.AbreEnProfesor(dialogos, rpe, "COMPUTO-MAESTROS");
@@ -73,9 +75,10 @@ namespace Capturas_Profesores.Tests
                 Harness.Clic(forma, "buttonGuardarDG");
 
                 Assert.Contains(dialogos.Vistos, v => v.StartsWith("GUARDADO"));
-                DataTable fila = Harness.Consulta("SELECT P.horas_periodo1, F.clave_estado_profesor, F.fecha_retiro " +
+                DataTable fila = Harness.Consulta("SELECT P.horas_periodo1, P.clave_subentidad, F.clave_estado_profesor, F.fecha_retiro " +
                                                   "FROM Profesores P INNER JOIN ProfesoresDatosFacultad F ON P.rpe_profesor = F.rpe_profesor WHERE P.rpe_profesor = @rpe", "@rpe", rpe);
                 Assert.Equal(12, Convert.ToInt32(fila.Rows[0]["horas_periodo1"]));
+                Assert.Equal("003", fila.Rows[0]["clave_subentidad"].ToString());
                 Assert.Equal(2, Convert.ToInt32(fila.Rows[0]["clave_estado_profesor"]));
                 Assert.Equal(DBNull.Value, fila.Rows[0]["fecha_retiro"]);
                 Assert.Equal("LICENCIA", Harness.Campo<TextBox>(forma, "textBoxESTADO").Text);

@@ -103,6 +103,13 @@ namespace Capturas_Profesores.Tests
                 Assert.Equal(1, compilaciones.Rows.Count);
                 Assert.Contains("ANTOLOGIA DE ARQUITECTURA", compilaciones.Rows[0].Cells[0].Value.ToString());
                 Assert.Equal("ESPAÑOL", Harness.Campo<TextBox>(forma, "textBoxIdiomaCompi").Text);
+
+                // A second edition with more pages than a byte holds.
+                Harness.Clic(forma, "buttonModificarCompi");
+                Escribe(forma, "textBoxNumPaginasCompi", "320");
+                Harness.Clic(forma, "buttonGuardarCompi");
+                Assert.Equal(320, Convert.ToInt32(Harness.Consulta("SELECT T.num_paginas FROM Profesores_Compilaciones C INNER JOIN Profesores_TrabajosPublicaciones T " +
+                                                                   "ON C.id_trabajo_publicacion = T.id_trabajo_publicacion WHERE C.rpe_profesor = @rpe", "@rpe", rpe).Rows[0]["num_paginas"]));
                 forma.Close();
             }
         }
@@ -195,6 +202,54 @@ namespace Capturas_Profesores.Tests
                 Harness.Bombea(200);
                 Assert.Equal(new Size(60, 80), vista);
                 Assert.Equal(PictureBoxSizeMode.Zoom, modo);
+                forma.Close();
+            }
+        }
+
+        [Fact]
+        public void MuestraTodosLosCuerposAcademicosSinProfesorElegido()
+        {
+            Harness.Ejecuta("INSERT INTO CuerposAcademicos (Clave_cuerpo_academico, Descripcion_cuerpo_academico, Fecha_registro_promep, Clave_estado_CA) VALUES ('UASLP-CA-55', 'HABITAT', @fecha, 1)",
+                            "@fecha", new DateTime(2015, 5, 4));
+            using (Dialogos dialogos = new Dialogos())
+            {
+                // The user closes the search for a professor and looks through all the academic bodies.
+                dialogos.Responde<BuscaProfesores.FormBuscaProfesores>(f => Harness.Clic(f, "buttonCancelar"));
+                FormSIAA_Profesores forma = Harness.AbrePrograma(dialogos, "COMPUTO-MAESTROS");
+                Harness.Pestana(forma, "tabControlPROFESORES", "Investigación");
+                Harness.Pestana(forma, "tabControlInvestigaciones", "Cuerpos Académicos");
+                DataGridView cuerpos = Harness.Campo<DataGridView>(forma, "dataGridViewCuerposAcademicos");
+                Harness.Espera(() => cuerpos.Rows.Cast<DataGridViewRow>().Any(r => "UASLP-CA-55".Equals(r.Cells[0].Value)), que: "la lista de todos los cuerpos académicos");
+                Assert.True(Harness.Campo<TextBox>(forma, "textBoxBusqueda").Visible);
+                forma.Close();
+            }
+        }
+
+        [Fact]
+        public void MuestraLaLineaDeCadaMiembroEnSuRenglon()
+        {
+            decimal primero = Harness.NuevoProfesor(5306, "ANA", "ARCE");
+            decimal segundo = Harness.NuevoProfesor(5307, "BETO", "BRAVO");
+            Harness.Ejecuta("INSERT INTO CuerposAcademicos (Clave_cuerpo_academico, Descripcion_cuerpo_academico, Fecha_registro_promep, Clave_estado_CA) VALUES ('UASLP-CA-66', 'MOVILIDAD', @fecha, 1)",
+                            "@fecha", new DateTime(2016, 1, 1));
+            Harness.Ejecuta("INSERT INTO LGAC_CuerpoAcademico (Clave_cuerpo_academico, Clave_LGAC, Descripción_LGAC, LGAC_Vigente) VALUES ('UASLP-CA-66', 1, 'TRANSPORTE', 1), ('UASLP-CA-66', 2, 'ESPACIO PUBLICO', 1)");
+            Harness.Ejecuta("INSERT INTO ProfesoresxCuerpoAcademico (Clave_cuerpo_academico, rpe_profesor, Fecha_inicio, Clave_participacion) VALUES ('UASLP-CA-66', @a, @fecha, 1), ('UASLP-CA-66', @b, @fecha, 2)",
+                            "@a", primero, "@b", segundo, "@fecha", new DateTime(2016, 1, 1));
+            // The first member works only on the first line, the second only on the second.
+            Harness.Ejecuta("INSERT INTO ProfesoresxLGAC (Clave_cuerpo_academico, Clave_LGAC, rpe_profesor, Fecha_inicio) VALUES ('UASLP-CA-66', 1, @a, @uno), ('UASLP-CA-66', 2, @b, @dos)",
+                            "@a", primero, "@b", segundo, "@uno", new DateTime(2016, 2, 1), "@dos", new DateTime(2017, 3, 1));
+            using (Dialogos dialogos = new Dialogos())
+            {
+                FormSIAA_Profesores forma = Harness.AbreEnProfesor(dialogos, primero, "COMPUTO-MAESTROS");
+                Harness.Pestana(forma, "tabControlPROFESORES", "Investigación");
+                Harness.Pestana(forma, "tabControlInvestigaciones", "Cuerpos Académicos");
+                DataGridView lineas = Harness.Campo<DataGridView>(forma, "dataGridViewProfesoresxLGAC");
+                Harness.Espera(() => lineas.Rows.Count >= 2 && lineas.Columns.Count >= 2, que: "las líneas de los miembros");
+
+                Assert.Equal("01/02/2016", lineas.Rows[0].Cells[0].Value);
+                Assert.Null(lineas.Rows[0].Cells[1].Value);
+                Assert.Null(lineas.Rows[1].Cells[0].Value);
+                Assert.Equal("01/03/2017", lineas.Rows[1].Cells[1].Value);
                 forma.Close();
             }
         }

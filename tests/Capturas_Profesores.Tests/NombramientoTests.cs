@@ -320,6 +320,27 @@ namespace Capturas_Profesores.Tests
             }
         }
 
+        [Fact]
+        public void ElHistorialNoCuentaComoDescargaUnaMateriaAsignada()
+        {
+            decimal rpe = Harness.NuevoProfesor(7532, "ROSA", "PINO");
+            Harness.Ejecuta("INSERT INTO Materias (clave_materia, clave_habitat, nombre, numero_examenes, clave_carrera, clave_plan_estudios) VALUES ('M7532', 'TOP7532', 'TOPOGRAFÍA', 3, '001', 'P2020')");
+            // Taught (1) in two cycles and assigned (2) in the current one.
+            Harness.Ejecuta("INSERT INTO ProfesoresMateriasHorario (rpe_profesor, clave_ciclo_escolar, periodo, clave_materia, clave_grupo, clave_materia_estatus, dias, hora_inicio, hora_final) VALUES " +
+                            "(@rpe, '2024-2025', 'S1', 'M7532', '1A', 1, '1', '7:00', '9:00'), (@rpe, '2025-2026', 'S1', 'M7532', '1A', 1, '1', '7:00', '9:00'), " +
+                            "(@rpe, '2026-2027', 'S1', 'M7532', '1A', 2, '1', '7:00', '9:00')", "@rpe", rpe);
+            using (Dialogos dialogos = new Dialogos())
+            {
+                FormSIAA_Profesores forma = AbreEnPestana(rpe, "Historial");
+                DataGridView grid = Harness.Campo<DataGridView>(forma, "dataGridViewHistorialMaterias");
+                Harness.Espera(() => grid.Rows.Count == 1, que: "el historial de materias");
+                Assert.Equal("3", grid.Rows[0].Cells[4].Value);
+                Assert.Equal("2", grid.Rows[0].Cells[5].Value);
+                Assert.Equal("0", grid.Rows[0].Cells[6].Value);
+                forma.Close();
+            }
+        }
+
         /// <summary>
         /// Answers Mono's save dialog (a modal form with a "File name" combo and a Save button) with the given path;
         /// any other modal form that shows up (a MessageBox) is acknowledged with its first button.
