@@ -94,5 +94,27 @@ namespace Capturas_Profesores.Tests
                 forma.Close();
             }
         }
+
+        [Fact]
+        public void UnProfesorSinDatosDeLaFacultadNoMuestraLosDelAnterior()
+        {
+            decimal anterior = Harness.NuevoProfesor(6204, "EVA", "SOTO");
+            Harness.Ejecuta("INSERT INTO Profesores (rpe_profesor, nombre, apellido_paterno, apellido_materno, sexo, clave_entidad, clave_subentidad) VALUES (6205, 'GIL', 'TELLO', 'MAR', 'M', '10', '001')");
+            using (Dialogos dialogos = new Dialogos())
+            {
+                FormSIAA_Profesores forma = Harness.AbreEnProfesor(dialogos, anterior, "COMPUTO-MAESTROS");
+                Harness.Espera(() => Harness.Campo<TextBox>(forma, "textBoxESTADO").Text != "", que: "el estado del primer profesor");
+
+                TextBox busca = Harness.Campo<TextBox>(forma, "textBoxBuscaProfesor");
+                busca.Text = "6205";
+                typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(busca, new object[] { new KeyEventArgs(Keys.Return) });
+                Harness.Espera(() => Harness.Campo<decimal>(forma, "RPE_PROFESOR") == 6205, que: "la carga del segundo profesor");
+
+                Assert.Equal("GIL", Harness.Campo<TextBox>(forma, "textBoxNOMBRES").Text);
+                Assert.Equal("", Harness.Campo<TextBox>(forma, "textBoxESTADO").Text);
+                Assert.Equal("", Harness.Campo<TextBox>(forma, "textBoxFECHA_INGRESO_FACULTAD").Text);
+                forma.Close();
+            }
+        }
     }
 }
