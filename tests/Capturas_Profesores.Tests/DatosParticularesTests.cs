@@ -11,7 +11,7 @@ using Xunit;
 namespace Capturas_Profesores.Tests
 {
     /// <summary>
-    /// The jobs completed in FormSIAA_Profesores.Faltantes.cs, each run from the program's start as a user
+    /// The jobs completed in FormSIAA_Profesores.DatosParticulares.EstudiosAcademicos.cs, each run from the program's start as a user
     /// of a group allowed to: personal data (create, modify), the photo (update, remove), the current leave
     /// permit, the academic-studies grid with its proof documents and the list of academic bodies.
     /// </summary>
