@@ -207,7 +207,7 @@ namespace Capturas_Profesores.Tests
         }
 
         [Fact]
-        public void MuestraTodosLosCuerposAcademicosSinProfesorElegido()
+        public void BuscaEntreTodosLosCuerposAcademicosSinProfesorElegido()
         {
             Harness.Ejecuta("INSERT INTO CuerposAcademicos (Clave_cuerpo_academico, Descripcion_cuerpo_academico, Fecha_registro_promep, Clave_estado_CA) VALUES ('UASLP-CA-55', 'HABITAT', @fecha, 1)",
                             "@fecha", new DateTime(2015, 5, 4));
@@ -220,7 +220,13 @@ namespace Capturas_Profesores.Tests
                 Harness.Pestana(forma, "tabControlInvestigaciones", "Cuerpos Académicos");
                 DataGridView cuerpos = Harness.Campo<DataGridView>(forma, "dataGridViewCuerposAcademicos");
                 Harness.Espera(() => cuerpos.Rows.Cast<DataGridViewRow>().Any(r => "UASLP-CA-55".Equals(r.Cells[0].Value)), que: "la lista de todos los cuerpos académicos");
-                Assert.True(Harness.Campo<TextBox>(forma, "textBoxBusqueda").Visible);
+                TextBox busqueda = Harness.Campo<TextBox>(forma, "textBoxBusqueda");
+                Assert.True(busqueda.Visible);
+
+                busqueda.Text = "habitat";
+                typeof(Control).GetMethod("OnKeyUp", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(busqueda, new object[] { new KeyEventArgs(Keys.Return) });
+                Harness.Bombea(200);
+                Assert.Equal(new object[] { "UASLP-CA-55" }, cuerpos.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value).Where(v => v != null).ToArray());
                 forma.Close();
             }
         }
