@@ -460,17 +460,17 @@ namespace Capturas_Profesores
             // General data: 4 or more is Mod, 2 or 3 is VerComp, 1 is VerRedu, 0 is No. Example: 6
             // maps to Mod, 3 maps to VerComp.
             permisos_usuario.datos_generales = (PermisosDatosGenerales)(creditos_permisos_usuario.datos_generales >= 4 ? 0 : creditos_permisos_usuario.datos_generales >= 2 ? 1 : creditos_permisos_usuario.datos_generales == 1 ? 2 : 3);
-            // Only an exact 2 gives Mod and an exact 1 gives SoloLec. A total of 3 (1 OR 2) falls
-            // through to the last value.
-            permisos_usuario.datos_particulares = (PermisosDatosParticulares)(creditos_permisos_usuario.datos_particulares == 2 ? 0 : creditos_permisos_usuario.datos_particulares == 1 ? 1 : 2);
-            // Academic data: 2 is Mod, 1 is Mod_NoIES, anything else is SoloLect. The load code
+            // 2 or more gives Mod and 1 gives SoloLec, so a total of 3 (1 OR 2) keeps the wider
+            // right. The same holds for academic data, subject history and exam scheduling.
+            permisos_usuario.datos_particulares = (PermisosDatosParticulares)(creditos_permisos_usuario.datos_particulares >= 2 ? 0 : creditos_permisos_usuario.datos_particulares == 1 ? 1 : 2);
+            // Academic data: 2 or more is Mod, 1 is Mod_NoIES, 0 is SoloLect. The load code
             // treats any value other than SoloLect as editable.
-            permisos_usuario.datos_academicos = (PermisosDatosAcademicos)(creditos_permisos_usuario.datos_academicos == 2 ? 0 : creditos_permisos_usuario.datos_academicos == 1 ? 1 : 2);
-            permisos_usuario.historial_materias = (PermisosHistorialDeMaterias)(creditos_permisos_usuario.historial_materias == 2 ? 0 : creditos_permisos_usuario.historial_materias == 1 ? 1 : 2);
+            permisos_usuario.datos_academicos = (PermisosDatosAcademicos)(creditos_permisos_usuario.datos_academicos >= 2 ? 0 : creditos_permisos_usuario.datos_academicos == 1 ? 1 : 2);
+            permisos_usuario.historial_materias = (PermisosHistorialDeMaterias)(creditos_permisos_usuario.historial_materias >= 2 ? 0 : creditos_permisos_usuario.historial_materias == 1 ? 1 : 2);
             // A credit of 1 yields Si and 0 yields No. The same applies to inv_pub_ep and
             // cuerpos_academicos: a credit of 1 gives Mod and 0 gives SoloLec.
             permisos_usuario.ver_actividades = (PermisosVerActividades)(creditos_permisos_usuario.ver_actividades == 1 ? 0 : 1);
-            permisos_usuario.programacion_examenes = (PermisosProgramacionDeExamenes)(creditos_permisos_usuario.programacion_examenes == 2 ? 0 : creditos_permisos_usuario.programacion_examenes == 1 ? 1 : 2);
+            permisos_usuario.programacion_examenes = (PermisosProgramacionDeExamenes)(creditos_permisos_usuario.programacion_examenes >= 2 ? 0 : creditos_permisos_usuario.programacion_examenes == 1 ? 1 : 2);
             permisos_usuario.inv_pub_ep = (PermisosInvestigaciones_Publicaciones_ExpProf)(creditos_permisos_usuario.inv_pub_ep == 1 ? 0 : 1);
             permisos_usuario.cuerpos_academicos = (PermisosCuerposAcademicos)(creditos_permisos_usuario.cuerpos_academicos == 1 ? 0 : 1);
         }

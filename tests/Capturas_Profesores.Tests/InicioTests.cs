@@ -39,6 +39,12 @@ namespace Capturas_Profesores.Tests
                 Assert.Equal(new object[] { "Horario", "Faltas" }, Harness.Campo<ComboBox>(coordinador, "comboBoxTipoVistaNombramiento").Items.Cast<object>().ToArray());
                 Assert.DoesNotContain("D. Particulares", Pestanas(coordinador));
                 coordinador.Close();
+
+                // A group granting 1 and another granting 2 keep the wider right, not neither.
+                FormSIAA_Profesores ambos = Harness.AbrePrograma(dialogos, "DireccionEscolarVisual ApoyoDocentes");
+                Assert.Contains("D. Particulares", Pestanas(ambos));
+                Assert.Contains("Historial", Pestanas(ambos));
+                ambos.Close();
             }
         }
 
