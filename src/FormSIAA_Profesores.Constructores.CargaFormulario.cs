@@ -219,14 +219,16 @@ namespace Capturas_Profesores
         }
 
         /// <summary>
-        /// This constructor skips defineCarpetaDelUsuario and sets no USUARIO, so obtenUsuario
-        /// later runs with an empty user name.
+        /// This constructor takes no user name, so the one of the settings is used, as Program
+        /// passes it to the other constructor.
         /// </summary>
         public FormSIAA_Profesores(string cadena_conexion, decimal rpe_profesor, string grupo)
         {
+            defineCarpetaDelUsuario();
             InitializeComponent();
             CADENA_CONEXION = cadena_conexion;
             GRUPO = grupo.Trim().ToUpper();
+            USUARIO = Properties.Settings.Default.Usuario.Trim().ToUpper();
             RPE_PROFESOR = rpe_profesor;
             ENTRA_DIRECTO = true;
         }

@@ -60,6 +60,8 @@ namespace Capturas_Profesores.Tests
                 Assert.False(Harness.Campo<Panel>(forma, "panelBuscaProfesores").Visible);
                 Assert.DoesNotContain("FormBuscaProfesores", dialogos.Vistos);
                 Assert.Equal(rpe.ToString(), Harness.Campo<TextBox>(forma, "textBoxRPE").Text.Trim());
+                Assert.Equal("COORD.AUXILIAR", Harness.Consulta("SELECT usuario FROM UsuarioGuardoDatos WHERE id_usuario_modifica = @id",
+                                                                 "@id", Harness.Campo<byte>(forma, "ID_USUARIO_MODIFICA")).Rows[0]["usuario"]);
                 forma.Close();
             }
         }
