@@ -102,6 +102,10 @@ namespace Capturas_Profesores
                                                                                                     CLAVE_TIPO_ESTUDIO,
                                                                                                     ID_USUARIO_MODIFICA,
                                                                                                     id);
+                        // A date box left empty, or cleared with its link, clears the stored date.
+                        if (textBoxFECHA_INICIO_ESTUDIOS.Text.Trim() == "") profesoresDatosAcademicosTableAdapter.ActualizaInicioEstudios(null, ID_USUARIO_MODIFICA, id);
+                        if (textBoxFECHA_TERMINACION_ESTUDIOS.Text.Trim() == "") profesoresDatosAcademicosTableAdapter.ActualizaTerminacionEstudios(null, ID_USUARIO_MODIFICA, id);
+                        if (textBoxFECHA_TITULACION.Text.Trim() == "") profesoresDatosAcademicosTableAdapter.ActualizaTitulacion(null, ID_USUARIO_MODIFICA, id);
                         bool busca_img = false;
                         // In edit mode documents are rewritten only when some slot's path differs
                         // from what was loaded. IMAGS_DOC_PROB_ORIGINAL must have at least as many
@@ -115,8 +119,7 @@ namespace Capturas_Profesores
 
                         if ((textBoxFECHA_INICIO_ESTUDIOS.Text.Trim() != "" || textBoxFECHA_TERMINACION_ESTUDIOS.Text.Trim() != "" || textBoxFECHA_TITULACION.Text.Trim() != "") || busca_img)
                         {
-                            // Only non-empty dates are written. Clearing a date box on an existing
-                            // record leaves the stored date unchanged.
+                            // The non-empty dates are written here.
                             if (textBoxFECHA_INICIO_ESTUDIOS.Text.Trim() != "")
                             {
                                 profesoresDatosAcademicosTableAdapter.ActualizaInicioEstudios(convierteCadenaAFecha(textBoxFECHA_INICIO_ESTUDIOS.Text.Trim()),
@@ -368,7 +371,8 @@ namespace Capturas_Profesores
 
         private void linkLabelFECHA_INICIO_ESTUDIOS_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            // Clearing leaves the box empty, and an empty box is skipped on save.
+            // Clearing leaves the box empty. A new record saves no date for an empty box, and an
+            // existing record has its date cleared.
             linkLabelFECHA_INICIO_ESTUDIOS.Visible = false;
             textBoxFECHA_INICIO_ESTUDIOS.Text = "";
         }

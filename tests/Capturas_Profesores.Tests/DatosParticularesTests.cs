@@ -169,6 +169,35 @@ namespace Capturas_Profesores.Tests
         }
 
         [Fact]
+        public void AlEditarEstudiosLaFechaQuitadaConSuLigaSeBorra()
+        {
+            decimal rpe = Harness.NuevoProfesor(6206, "IRMA", "VEGA");
+            Harness.Ejecuta("INSERT INTO ProfesoresDatosAcademicos (rpe_profesor, clave_estado_estudios, clave_origen_ies, clave_origen_des, clave_tipo_estudio, fecha_inicio_estudios, fecha_titulacion) " +
+                            "VALUES (@rpe, 'EG', 1, 1, 1, @inicio, @titulo)", "@rpe", rpe, "@inicio", new DateTime(1998, 8, 15), "@titulo", new DateTime(2003, 6, 30));
+            using (Dialogos dialogos = new Dialogos())
+            {
+                FormSIAA_Profesores forma = Harness.AbreEnProfesor(dialogos, rpe, "ApoyoDocentes");
+                Harness.Pestana(forma, "tabControlPROFESORES", "D. Académicos");
+                DataGridView estudios = Harness.Campo<DataGridView>(forma, "dataGridViewEstudiosAcademicos");
+                Harness.Espera(() => estudios.Rows.Count == 2, que: "la lista de estudios");
+                estudios.ClearSelection();
+                estudios.Rows[0].Selected = true;
+                Harness.Invoca(forma, "dataGridViewEstudiosAcademicos_CellContentClick", estudios, new DataGridViewCellEventArgs(8, 0));
+                Harness.Bombea();
+                Assert.Equal("30/06/2003", Texto(forma, "textBoxFECHA_TITULACION"));
+
+                Harness.ClicLiga(Harness.Campo<LinkLabel>(forma, "linkLabelFECHA_TITULACION"));
+                Harness.Clic(forma, "buttonGuardarDA");
+
+                DataRow fila = Harness.Consulta("SELECT fecha_inicio_estudios, fecha_titulacion FROM ProfesoresDatosAcademicos WHERE rpe_profesor = @rpe", "@rpe", rpe).Rows[0];
+                Assert.Equal(new DateTime(1998, 8, 15), Convert.ToDateTime(fila["fecha_inicio_estudios"]));
+                Assert.Equal(DBNull.Value, fila["fecha_titulacion"]);
+                Assert.Equal("", estudios.Rows[0].Cells[7].Value.ToString().Trim());
+                forma.Close();
+            }
+        }
+
+        [Fact]
         public void MuestraLosCuerposAcademicosDelProfesor()
         {
             decimal rpe = Harness.NuevoProfesor(6105, "IRMA", "LEON");
